@@ -1,0 +1,1034 @@
+internal partial class Module1 {
+    internal static void hja() {
+        bfw = vc_attributes.AccessType.NoAccess;
+    }
+    internal static void hjb() {
+        bgo = vc_attributes.AccessType.Read;
+    }
+    internal static void hjc() {
+        bfn = vc_attributes.AccessType.Write;
+    }
+    internal static void hjd() {
+        bfy = vc_attributes.AccessType.ReadWrite;
+    }
+    internal static void hkd() {
+        bfm = double.PositiveInfinity;
+    }
+    internal static void hke() {
+        bfu = bfm;
+    }
+    internal static void hkf() {
+        bgb = 32;
+    }
+    internal static unsafe void hko() {
+        apk = 0;
+    }
+    internal static unsafe void hkp() {
+        aka = 0;
+    }
+    internal static void hsz() {
+        bfq = 0;
+    }
+    internal static unsafe int hta(D3DFaceGL* self, int vertex, int normal) {
+        int result = 0;
+        return result;
+    }
+    internal static unsafe void htb(D3DFaceGL* self, void* p) {
+        TNT.fw* vertices = (TNT.fw*)p;
+        for (int i = 0; i < 3; i++) {
+            *(int*)((nint)self + 4 + i * 4) = (int)((nint)vertices + i * 12);
+        }
+    }
+    internal static unsafe void* htc(D3DFaceGL* self) {
+        void* result = (void*)((nint)self + 4);
+        return result;
+    }
+    internal static unsafe int htd(D3DFaceGL* self) {
+        int result = 0;
+        return result;
+    }
+    internal static unsafe void hth(D3DFaceGL* self, TNT.fw* v) {
+        hts((TNT.fw*)((nint)self + 20), v);
+    }
+    /// <summary>
+    /// The components are stored red, green, blue, alpha, even though alpha is the first parameter.
+    /// The colour vector at offset 20 must already hold at least four entries.
+    /// </summary>
+    internal static unsafe void hti(D3DFaceGL* self, double alpha, double red, double green, double blue) {
+        *vah((TNT.fw*)((nint)self + 20), 0) = red;
+        *vah((TNT.fw*)((nint)self + 20), 1) = green;
+        *vah((TNT.fw*)((nint)self + 20), 2) = blue;
+        *vah((TNT.fw*)((nint)self + 20), 3) = alpha;
+    }
+    internal static unsafe int htj(D3DFaceGL* self, TNT.fw* v) {
+        int result = 0;
+        return result;
+    }
+    internal static unsafe void htk(D3DFaceGL* self, TNT.fw* v) {
+        *(TNT.fw**)((nint)self + 16) = v;
+    }
+    /// <summary>
+    /// Keeps the full number at offset 44 and splits it into three 7-bit fields at offsets 32, 36
+    /// and 40. For example, 300 gives 44, 2 and 0. Bits above 21 survive only in the full value.
+    /// </summary>
+    internal static unsafe void htm(D3DFaceGL* self, uint number) {
+        *(int*)((nint)self + 44) = (int)number;
+        for (int i = 0; i < 3; i++) {
+            *(int*)((nint)self + 32 + i * 4) = (int)(number >> i * 7 & 127u);
+        }
+    }
+    internal static unsafe uint htn(D3DFaceGL* self) {
+        uint result = (uint)(*(int*)((nint)self + 44));
+        return result;
+    }
+    internal static void hto(int showNumber) {
+        bfq = showNumber;
+    }
+    internal static unsafe void htp(TNT.fw* self) {
+        htx(self);
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe TNT.fw* htq(TNT.fw* self, TNT.fw* A) {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        htv(self, *(int*)((nint)A + 8));
+        htw(self, *(int*)A);
+        return self;
+    }
+    /// <summary>
+    /// Builds an empty vector: null data and a size of 0.
+    /// </summary>
+    internal static unsafe TNT.fw* htq(TNT.fw* self) {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        return self;
+    }
+    /// <summary>
+    /// Storage is replaced only when the size changes, and then the old contents are discarded
+    /// rather than kept.
+    /// </summary>
+    internal static unsafe TNT.fw* htr(TNT.fw* self, int N) {
+        TNT.fw* result;
+        if (*(int*)((nint)self + 8) == N) {
+            result = self;
+        } else {
+            htx(self);
+            htv(self, N);
+            result = self;
+        }
+        return result;
+    }
+    /// <summary>
+    /// Assigning a vector to itself, or to one sharing its data pointer, does nothing. When the
+    /// sizes match, the existing storage is reused. Otherwise the old storage is freed before a new
+    /// block of the source size is allocated and filled.
+    /// </summary>
+    internal static unsafe TNT.fw* hts(TNT.fw* self, TNT.fw* A) {
+        TNT.fw* result;
+        if (*(int*)self == *(int*)A) {
+            result = self;
+        } else {
+            if (*(int*)((nint)self + 8) == *(int*)((nint)A + 8)) {
+                htw(self, *(int*)A);
+            } else {
+                htx(self);
+                htv(self, *(int*)((nint)A + 8));
+                htw(self, *(int*)A);
+            }
+            result = self;
+        }
+        return result;
+    }
+    internal static unsafe int htt(TNT.fw* self) {
+        int result = *(int*)((nint)self + 8);
+        return result;
+    }
+    /// <summary>
+    /// Frees only when a data pointer is present, then clears it, so a second call or a call on an
+    /// empty vector does nothing.
+    /// </summary>
+    internal static unsafe void htx(TNT.fw* self) {
+        if (*(int*)self != 0) {
+            qdt(*(int*)self);
+            *(int*)self = 0;
+            *(int*)((nint)self + 4) = 0;
+        }
+    }
+    internal static void hui() {
+        bjh = vc_attributes.YesNoMaybe.Yes;
+    }
+    internal static void huj() {
+        bjt = vc_attributes.YesNoMaybe.No;
+    }
+    internal static void huk() {
+        bjq = vc_attributes.YesNoMaybe.Maybe;
+    }
+    internal static void hul() {
+        bjd = vc_attributes.AccessType.NoAccess;
+    }
+    internal static void hum() {
+        bjs = vc_attributes.AccessType.Read;
+    }
+    internal static void hun() {
+        biv = vc_attributes.AccessType.Write;
+    }
+    internal static void huo() {
+        bjf = vc_attributes.AccessType.ReadWrite;
+    }
+    internal static void hvo() {
+        bir = double.PositiveInfinity;
+    }
+    internal static void hvp() {
+        bja = bir;
+    }
+    internal static void hvq() {
+        bji = 32;
+    }
+    internal static unsafe void hvz() {
+        apk = 0;
+    }
+    internal static unsafe void hwa() {
+        aka = 0;
+    }
+    internal static unsafe void iem(D3DGL* self, void* p) {
+    }
+    internal static unsafe void* ien(D3DGL* self) {
+        void* result = null;
+        return result;
+    }
+    internal static void iey() {
+        bnt = vc_attributes.YesNoMaybe.Yes;
+    }
+    internal static void iez() {
+        boe = vc_attributes.YesNoMaybe.No;
+    }
+    internal static void ifa() {
+        bob = vc_attributes.YesNoMaybe.Maybe;
+    }
+    internal static void ifb() {
+        bnp = vc_attributes.AccessType.NoAccess;
+    }
+    internal static void ifc() {
+        bod = vc_attributes.AccessType.Read;
+    }
+    internal static void ifd() {
+        bnl = vc_attributes.AccessType.Write;
+    }
+    internal static void ife() {
+        bnr = vc_attributes.AccessType.ReadWrite;
+    }
+    internal static void ige() {
+        bnk = double.PositiveInfinity;
+    }
+    internal static void igf() {
+        bnn = bnk;
+    }
+    internal static void igg() {
+        bnu = 32;
+    }
+    internal static unsafe void igp() {
+        apk = 0;
+    }
+    internal static unsafe void igq() {
+        aka = 0;
+    }
+    internal static void ioy() {
+        nLangID = 0;
+    }
+    internal static void DIBError(int ErrNo) {
+    }
+    internal static void ipb() {
+        bqd = vc_attributes.YesNoMaybe.Yes;
+    }
+    internal static void ipc() {
+        bqn = vc_attributes.YesNoMaybe.No;
+    }
+    internal static void ipd() {
+        bql = vc_attributes.YesNoMaybe.Maybe;
+    }
+    internal static void ipe() {
+        bpz = vc_attributes.AccessType.NoAccess;
+    }
+    internal static void ipf() {
+        bqm = vc_attributes.AccessType.Read;
+    }
+    internal static void ipg() {
+        bpw = vc_attributes.AccessType.Write;
+    }
+    internal static void iph() {
+        bqb = vc_attributes.AccessType.ReadWrite;
+    }
+    internal static void iqh() {
+        bpv = double.PositiveInfinity;
+    }
+    internal static void iqi() {
+        bpy = bpv;
+    }
+    internal static void iqj() {
+        bqe = 32;
+    }
+    internal static unsafe void iqs() {
+        apk = 0;
+    }
+    internal static unsafe void iqt() {
+        aka = 0;
+    }
+    /// <summary>
+    /// Headers whose first field is 40 use 4 bytes per palette entry, and others use 3. For
+    /// example, 256 colours need 1024 bytes in the first case and 768 in the second.
+    /// </summary>
+    internal static unsafe ushort PaletteSize(sbyte* lpDIB) {
+        ushort size;
+        if (*(int*)lpDIB == 40) {
+            size = (ushort)(DIBNumColors(lpDIB) * 4u);
+        } else {
+            size = (ushort)(DIBNumColors(lpDIB) * 3u);
+        }
+        return size;
+    }
+    /// <summary>
+    /// A nonzero used-colour count in a 40-byte header takes precedence. Otherwise the count comes
+    /// from the bits per pixel: 1 gives 2, 4 gives 16 and 8 gives 256. Any other depth gives 0, so
+    /// the palette size is 0 as well.
+    /// </summary>
+    internal static unsafe ushort DIBNumColors(sbyte* lpDIB) {
+        if (*(int*)lpDIB == 40) {
+            uint colorsUsed = (uint)(*(int*)((nint)lpDIB + 32));
+            if (colorsUsed != 0u) {
+                return (ushort)colorsUsed;
+            }
+        }
+        ushort bitCount;
+        if (*(int*)lpDIB == 40) {
+            bitCount = *(ushort*)((nint)lpDIB + 14);
+        } else {
+            bitCount = *(ushort*)((nint)lpDIB + 10);
+        }
+        ushort colors;
+        switch (bitCount) {
+        case 1:
+            colors = 2;
+            break;
+        case 4:
+            colors = 16;
+            break;
+        case 8:
+            colors = 256;
+            break;
+        default:
+            colors = 0;
+            break;
+        }
+        return colors;
+    }
+    internal static int getA() {
+        int result = 0;
+        return result;
+    }
+    internal static void iza() {
+        btm = vc_attributes.YesNoMaybe.Yes;
+    }
+    internal static void izb() {
+        bue = vc_attributes.YesNoMaybe.No;
+    }
+    internal static void izc() {
+        btx = vc_attributes.YesNoMaybe.Maybe;
+    }
+    internal static void izd() {
+        bti = vc_attributes.AccessType.NoAccess;
+    }
+    internal static void ize() {
+        buc = vc_attributes.AccessType.Read;
+    }
+    internal static void izf() {
+        btb = vc_attributes.AccessType.Write;
+    }
+    internal static void izg() {
+        btk = vc_attributes.AccessType.ReadWrite;
+    }
+    internal static void jag() {
+        bta = double.PositiveInfinity;
+    }
+    internal static void jah() {
+        btf = bta;
+    }
+    internal static unsafe std.dk* jai(std.dk* self, double* _Realval, double* _Imagval) {
+        jas((std.dc*)self, _Realval, _Imagval);
+        return self;
+    }
+    /// <summary>
+    /// Assigning a real number clears the imaginary part to zero.
+    /// </summary>
+    internal static unsafe std.dk* jaj(std.dk* self, double* _Right) {
+        *(double*)self = *_Right;
+        *(double*)((nint)self + 8) = 0d;
+        std.dk* result = self;
+        return result;
+    }
+    internal static unsafe std.dk* jak(std.dk* self, std.dk* _Right) {
+        jax((std.dc*)self, _Right);
+        std.dk* result = self;
+        return result;
+    }
+    internal static unsafe std.dk* jal(std.dk* self, std.dk* _Right) {
+        jay((std.dc*)self, _Right);
+        std.dk* result = self;
+        return result;
+    }
+    internal static unsafe std.dk* jam(std.dk* self, std.dk* _Right) {
+        jaz((std.dc*)self, _Right);
+        std.dk* result = self;
+        return result;
+    }
+    internal static void jan() {
+        bto = 32;
+    }
+    internal static unsafe std.dc* jas(std.dc* self, double* _Realval, double* _Imagval) {
+        *(double*)self = *_Realval;
+        *(double*)((nint)self + 8) = *_Imagval;
+        return self;
+    }
+    internal static unsafe void jax(std.dc* self, std.dk* _Right) {
+        *(double*)self = *(double*)self + gcz((std.dc*)_Right);
+        *(double*)((nint)self + 8) = *(double*)((nint)self + 8) + gda((std.dc*)_Right);
+    }
+    internal static unsafe void jay(std.dc* self, std.dk* _Right) {
+        *(double*)self = *(double*)self - gcz((std.dc*)_Right);
+        *(double*)((nint)self + 8) = *(double*)((nint)self + 8) - gda((std.dc*)_Right);
+    }
+    /// <summary>
+    /// The new real part is held in a local because the imaginary part needs the old real value.
+    /// Writing the real part first would corrupt the product. For example, (1+2i)(3+4i) gives
+    /// -5+10i.
+    /// </summary>
+    internal static unsafe void jaz(std.dc* self, std.dk* _Right) {
+        double rightImag;
+        double rightReal = gcz((std.dc*)_Right);
+        rightImag = gda((std.dc*)_Right);
+        double newReal = *(double*)self * rightReal - *(double*)((nint)self + 8) * rightImag;
+        *(double*)((nint)self + 8) = *(double*)self * rightImag + *(double*)((nint)self + 8) * rightReal;
+        *(double*)self = newReal;
+    }
+    internal static unsafe void jba() {
+        apk = 0;
+    }
+    internal static unsafe void jbb() {
+        aka = 0;
+    }
+    internal static unsafe void jjo(EuclideanTransform* self, TNT.fw* x) {
+        hts((TNT.fw*)((nint)self + 4), x);
+    }
+    internal static unsafe TNT.ij* jjz(EuclideanTransform* self) {
+        TNT.ij* result = (TNT.ij*)((nint)self + 16);
+        return result;
+    }
+    internal static unsafe TNT.fw* jka(EuclideanTransform* self) {
+        TNT.fw* result = (TNT.fw*)((nint)self + 4);
+        return result;
+    }
+    internal static unsafe TNT.fw* jkb(EuclideanTransform* self) {
+        TNT.fw* result = (TNT.fw*)((nint)self + 72);
+        return result;
+    }
+    internal static unsafe TNT.fw* jkc(EuclideanTransform* self) {
+        TNT.fw* result = (TNT.fw*)((nint)self + 84);
+        return result;
+    }
+    internal static unsafe int jkf(EuclideanTransform* self) {
+        int result = 3;
+        return result;
+    }
+    /// <summary>
+    /// Adds re² + im² for each element before the square root. An empty vector gives 0.
+    /// </summary>
+    internal static unsafe double norm(TNT.ik* x) {
+        double sum = 0d;
+        for (int i = 0; i < jlc(x); i++) {
+            sum = sum + (gcz((std.dc*)jle(x, i)) * gcz((std.dc*)jle(x, i)) + gda((std.dc*)jle(x, i)) * gda((std.dc*)jle(x, i)));
+        }
+        double result = sqrt(sum);
+        return result;
+    }
+    /// <summary>
+    /// An empty vector gives 0. Very large components can overflow the sum to infinity before the
+    /// square root is taken.
+    /// </summary>
+    internal static unsafe double norm(TNT.fw* x) {
+        double sum = 0d;
+        for (int i = 0; i < htt(x); i++) {
+            sum = sum + *htu(x, i) * *htu(x, i);
+        }
+        double result = sqrt(sum);
+        return result;
+    }
+    /// <summary>
+    /// Returns acos of the dot product over the product of both lengths, in radians. For example,
+    /// (1,0) and (0,1) give about 1.5708. A zero-length vector divides by zero and produces NaN.
+    /// Rounding can push the ratio slightly past ±1, which also gives NaN.
+    /// </summary>
+    internal static unsafe double Angle(TNT.fw* x, TNT.fw* y) {
+        double lengths = jli(x, x) * jli(y, y);
+        lengths = sqrt(lengths);
+        double angle;
+        double dot = jli(x, y);
+        angle = acos(dot / lengths);
+        return angle;
+    }
+    /// <summary>
+    /// Allocates `N` elements and fills every one with `*value`.
+    /// </summary>
+    internal static unsafe TNT.fw* htq(TNT.fw* self, int N, double* value) {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        htv(self, N);
+        jlj(self, value);
+        return self;
+    }
+    internal static unsafe TNT.ij* jkp(TNT.ij* self, int M, int N, double* value) {
+        jll(self, M, N);
+        jln(self, value);
+        return self;
+    }
+    internal static unsafe void jkq(TNT.ij* self) {
+        jlo(self);
+    }
+    /// <summary>
+    /// Same rule as the vector copy: a shared data pointer means no work, equal dimensions reuse
+    /// the storage, and anything else rebuilds it at the source shape.
+    /// </summary>
+    internal static unsafe TNT.ij* jkr(TNT.ij* self, TNT.ij* A) {
+        TNT.ij* result;
+        if (*(int*)((nint)self + 12) == *(int*)((nint)A + 12)) {
+            result = self;
+        } else {
+            if (*(int*)self == *(int*)A && *(int*)((nint)self + 4) == *(int*)((nint)A + 4)) {
+                jlm(self, *(int*)((nint)A + 12));
+            } else {
+                jlo(self);
+                jll(self, *(int*)A, *(int*)((nint)A + 4));
+                jlm(self, *(int*)((nint)A + 12));
+            }
+            result = self;
+        }
+        return result;
+    }
+    internal static unsafe void jla(TNT.ik* self) {
+        jlw(self);
+    }
+    /// <summary>
+    /// Same as the real vector constructor: `N` elements, each set to `*value`.
+    /// </summary>
+    internal static unsafe TNT.ik* jlb(TNT.ik* self, int N, std.dk* value) {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        jlt(self, N);
+        jlv(self, value);
+        return self;
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe TNT.ik* jlb(TNT.ik* self, TNT.ik* A) {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        *(int*)((nint)self + 8) = 0;
+        jlt(self, *(int*)((nint)A + 8));
+        jlu(self, *(int*)A);
+        return self;
+    }
+    internal static unsafe int jlc(TNT.ik* self) {
+        int result = *(int*)((nint)self + 8);
+        return result;
+    }
+    internal static unsafe double jli(TNT.fw* A, TNT.fw* B) {
+        double result = jly(A, B);
+        return result;
+    }
+    internal static unsafe int jlk(TNT.fw* self) {
+        int result = *(int*)((nint)self + 8);
+        return result;
+    }
+    internal static unsafe void jlo(TNT.ij* self) {
+        if (*(int*)((nint)self + 12) != 0) {
+            if (*(int*)((nint)self + 12) != 0) {
+                qdt(*(int*)((nint)self + 12));
+            }
+            if (*(int*)((nint)self + 16) != 0) {
+                qdt(*(int*)((nint)self + 16));
+            }
+            *(int*)((nint)self + 24) = *(int*)((nint)self + 24) + 4;
+            if (*(int*)((nint)self + 24) != 0) {
+                qdt(*(int*)((nint)self + 24));
+            }
+        }
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe TNT.ij* jkp(TNT.ij* self, TNT.ij* A) {
+        jll(self, *(int*)A, *(int*)((nint)A + 4));
+        jlm(self, *(int*)((nint)A + 12));
+        return self;
+    }
+    internal static unsafe int jlp(TNT.ij* self) {
+        int result = *(int*)self;
+        return result;
+    }
+    internal static unsafe int jlq(TNT.ij* self) {
+        int result = *(int*)((nint)self + 4);
+        return result;
+    }
+    internal static unsafe void jlw(TNT.ik* self) {
+        if (*(int*)self != 0) {
+            qdt(*(int*)self);
+            *(int*)self = 0;
+            *(int*)((nint)self + 4) = 0;
+        }
+    }
+    internal static unsafe int jma(TNT.ik* self) {
+        int result = *(int*)((nint)self + 8);
+        return result;
+    }
+    internal static void jmo() {
+        bxp = vc_attributes.YesNoMaybe.Yes;
+    }
+    internal static void jmp() {
+        byc = vc_attributes.YesNoMaybe.No;
+    }
+    internal static void jmq() {
+        bxy = vc_attributes.YesNoMaybe.Maybe;
+    }
+    internal static void jmr() {
+        bxl = vc_attributes.AccessType.NoAccess;
+    }
+    internal static void jms() {
+        bya = vc_attributes.AccessType.Read;
+    }
+    internal static void jmt() {
+        bxg = vc_attributes.AccessType.Write;
+    }
+    internal static void jmu() {
+        bxn = vc_attributes.AccessType.ReadWrite;
+    }
+    /// <summary>
+    /// Resets the container link and the next-iterator link, so the iterator starts detached.
+    /// </summary>
+    internal static unsafe std._Iterator_base* fvk(std._Iterator_base* self) {
+        *(int*)self = 0;
+        *(int*)((nint)self + 4) = 0;
+        return self;
+    }
+    internal static unsafe std._Container_base_secure* jmx(std._Iterator_base* self) {
+        std._Container_base_secure* container = *(std._Container_base_secure**)self;
+        return container;
+    }
+    /// <summary>
+    /// True exactly when the iterator is attached to a container, meaning its first field is
+    /// nonzero.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool jmy(std._Iterator_base* self) {
+        int hasContainer;
+        if (*(int*)self != 0) {
+            hasContainer = 1;
+        } else {
+            hasContainer = 0;
+        }
+        bool result = hasContainer != 0;
+        return result;
+    }
+    internal static void jnx() {
+        bxe = double.PositiveInfinity;
+    }
+    internal static void jny() {
+        bxk = bxe;
+    }
+    internal static void jnz() {
+        bxr = 32;
+    }
+    internal static unsafe void joi() {
+        apk = 0;
+    }
+    internal static unsafe void joj() {
+        aka = 0;
+    }
+    internal static unsafe void jwv(std.jq* self) {
+        jwx((std.jr*)self);
+    }
+    internal static unsafe void jwx(std.jr* self) {
+        jwz((std.js*)self);
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.js* jwy(std.js* self, std.js* other) {
+        jxa((std.jt*)self, (std.jt*)other);
+        return self;
+    }
+    internal static unsafe void jwz(std.js* self) {
+        jxb((std.jt*)self);
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.jt* jxa(std.jt* self, std.jt* other) {
+        fvk((std._Iterator_base*)self, (std._Iterator_base*)other);
+        return self;
+    }
+    internal static unsafe void jxb(std.jt* self) {
+        jmw((std._Iterator_base*)self);
+    }
+    /// <summary>
+    /// The pixel format is set up only once, on the first call, after which the flag at offset 96
+    /// is cleared. A new context is created and made current before any GL call, and is released
+    /// and deleted at the end. The context must be current for the clear, viewport and projection
+    /// calls to take effect.
+    /// </summary>
+    internal static unsafe void jxc(GLCamera* self, HDC__* hdc, VisibleObject* @object, EuclideanTransform* transform) {
+        if (*(byte*)((nint)self + 96) != 0) {
+            jxg(self, hdc, 0);
+            *(sbyte*)((nint)self + 96) = 0;
+        }
+        HGLRC__* context = wglCreateContext(hdc);
+        wglMakeCurrent(hdc, context);
+        HDC__* currentDC;
+        glClearColor(0f, 0f, 1f, 1f);
+        glClearIndex(16f);
+        glClearDepth(1d);
+        glClear(16640u);
+        glViewport(0, 0, *(int*)((nint)self + 100), *(int*)((nint)self + 104));
+        glEnable(2929u);
+        glDepthFunc(513u);
+        glMatrixMode(5889u);
+        glLoadIdentity();
+        gluPerspective(*(double*)((nint)self + 128), 1d, 1d, 1000d);
+        glEnable(2896u);
+        glEnable(16384u);
+        glEnable(2903u);
+        glColorMaterial(1028u, 5634u);
+        glShadeModel(7425u);
+        glLightf(16384u, 4614u, 180f);
+        // The scene is drawn only after the projection, lighting and colour material are set, so
+        // the object picks up that state.
+        jxc(self, @object, transform);
+        glDisable(2929u);
+        // Rendering is finished before the buffers are swapped, so the displayed frame is
+        // complete.
+        glFinish();
+        currentDC = wglGetCurrentDC();
+        SwapBuffers(currentDC);
+        wglMakeCurrent(null, null);
+        wglDeleteContext(context);
+        glFlush();
+    }
+    /// <summary>
+    /// Opens a frame and keeps the context at offset 136. Each call must be matched by a later call
+    /// to the method that closes the frame, which deletes that context. Calling this twice in a row
+    /// loses the first context.
+    /// </summary>
+    internal static unsafe void jxd(GLCamera* self, HDC__* hdc) {
+        *(HGLRC__**)((nint)self + 136) = wglCreateContext(hdc);
+        wglMakeCurrent(hdc, *(HGLRC__**)((nint)self + 136));
+        glClearColor(0f, 0f, 1f, 1f);
+        glClearIndex(16f);
+        glClearDepth(1d);
+        glClear(16640u);
+        glViewport(0, 0, *(int*)((nint)self + 100), *(int*)((nint)self + 104));
+        glEnable(2929u);
+        glDepthFunc(513u);
+        glMatrixMode(5889u);
+        glLoadIdentity();
+        gluPerspective(*(double*)((nint)self + 128), 1d, 1d, 1000d);
+        glEnable(2896u);
+        glEnable(16384u);
+        glEnable(2903u);
+        glColorMaterial(1028u, 5634u);
+        glShadeModel(7425u);
+        glLightf(16384u, 4614u, 180f);
+    }
+    /// <summary>
+    /// Uses the context stored by the frame-opening method, so it is valid only after that method
+    /// has run.
+    /// </summary>
+    internal static unsafe void jxe(GLCamera* self, HDC__* hdc) {
+        glDisable(2929u);
+        glFinish();
+        HDC__* currentDC = wglGetCurrentDC();
+        SwapBuffers(currentDC);
+        wglMakeCurrent(null, null);
+        wglDeleteContext(*(HGLRC__**)((nint)self + 136));
+        glFlush();
+    }
+    /// <summary>
+    /// The angle is read by gluPerspective as the vertical field of view in degrees, with a fixed
+    /// aspect of 1 and clip planes at 1 and 1000.
+    /// </summary>
+    internal static unsafe void jxf(GLCamera* self, double angle) {
+        *(double*)((nint)self + 128) = angle;
+    }
+    internal static unsafe void jxg(GLCamera* self, HDC__* hdc, int mode) {
+        bSetupPixelFormat(hdc, mode);
+    }
+    /// <summary>
+    /// Computes (end - start) &gt;&gt; 2 on 4-byte pointer slots. For example, a 40-byte span holds
+    /// 10 elements.
+    /// </summary>
+    internal static unsafe uint jxl(std.ju* self) {
+        uint result = (uint)(*(int*)((nint)self + 12) - *(int*)((nint)self + 8) >> 2);
+        return result;
+    }
+    internal static unsafe void jxq(std.jx* self) {
+        jyb((std.jy*)self);
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.jq* jxr(std.jq* self, std.jq* other) {
+        jww((std.jr*)self, (std.jr*)other);
+        return self;
+    }
+    /// <summary>
+    /// A vector with no storage reports a capacity of 0 without touching the other fields.
+    /// </summary>
+    internal static unsafe uint jxs(std.ju* self) {
+        int capacity;
+        if (*(int*)((nint)self + 8) == 0) {
+            capacity = 0;
+        } else {
+            capacity = *(int*)((nint)self + 16) - *(int*)((nint)self + 8) >> 2;
+        }
+        uint result = (uint)capacity;
+        return result;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool jxv(std.ju* self, uint _Capacity) {
+        *(int*)((nint)self + 8) = 0;
+        *(int*)((nint)self + 12) = 0;
+        *(int*)((nint)self + 16) = 0;
+        bool allocated;
+        if (_Capacity == 0u) {
+            allocated = false;
+        } else {
+            if (jye(self) < _Capacity) {
+                jyg();
+            } else {
+                *(VisibleObject****)((nint)self + 8) = jyj((std.jv*)((nint)self + 4), _Capacity);
+                *(int*)((nint)self + 12) = *(int*)((nint)self + 8);
+                *(int*)((nint)self + 16) = *(int*)((nint)self + 8) + (int)_Capacity * 4;
+            }
+            allocated = true;
+        }
+        return allocated;
+    }
+    internal static unsafe void jxw(std.ju* self, VisibleObject*** _First, VisibleObject*** _Last) {
+        jyp(_First, _Last, (std.jv*)((nint)self + 4));
+    }
+    /// <summary>
+    /// Destroys the elements, returns the block and resets all three pointers. Calling this on an
+    /// empty vector just leaves it zeroed.
+    /// </summary>
+    internal static unsafe void jxx(std.ju* self) {
+        if (*(int*)((nint)self + 8) != 0) {
+            fvo((std._Container_base_secure*)self);
+            jxw(self, *(VisibleObject****)((nint)self + 8), *(VisibleObject****)((nint)self + 12));
+            jyi((std.jv*)((nint)self + 4), *(VisibleObject****)((nint)self + 8), (uint)(*(int*)((nint)self + 16) - *(int*)((nint)self + 8) >> 2));
+        }
+        *(int*)((nint)self + 8) = 0;
+        *(int*)((nint)self + 12) = 0;
+        *(int*)((nint)self + 16) = 0;
+    }
+    /// <summary>
+    /// Returns the slot just past the last one filled, `_Count` × 4 bytes after `_Ptr`.
+    /// </summary>
+    internal static unsafe VisibleObject*** jxy(std.ju* self, VisibleObject*** _Ptr, uint _Count, VisibleObject*** _Val) {
+        jyq(_Ptr, _Count, _Val, (std.jv*)((nint)self + 4));
+        VisibleObject*** end = (VisibleObject***)((nint)_Ptr + (int)(_Count * 4u));
+        return end;
+    }
+    internal static unsafe void jyb(std.jy* self) {
+        fvj((std._Container_base_secure*)self);
+    }
+    internal static unsafe std.jv* jyc(std.jv* self) {
+        return self;
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.jv* jyc(std.jv* self, std.jv* other) {
+        return self;
+    }
+    internal static unsafe std.jq* jxr(std.jq* self, VisibleObject*** _Ptr, std._Container_base_secure* _Pvector) {
+        jww((std.jr*)self, _Ptr, _Pvector);
+        return self;
+    }
+    internal static unsafe std.jq* jyd(std.jq* self, int _Off) {
+        jyk((std.jr*)self, _Off);
+        std.jq* result = self;
+        return result;
+    }
+    internal static unsafe uint jye(std.ju* self) {
+        uint result = jym((std.jv*)((nint)self + 4));
+        return result;
+    }
+    internal static unsafe std.jy* jyh(std.jy* self, std.jv* allocator) {
+        fvi((std._Container_base_secure*)self);
+        return self;
+    }
+    internal static unsafe void jyi(std.jv* self, VisibleObject*** _Ptr, uint count) {
+        delete((void*)_Ptr);
+    }
+    internal static unsafe VisibleObject*** jyj(std.jv* self, uint _Count) {
+        VisibleObject*** result = jyu(_Count, 0);
+        return result;
+    }
+    /// <summary>
+    /// Gives the distance in elements, not bytes, between two iterators. Both must refer to the
+    /// same container.
+    /// </summary>
+    internal static unsafe int jyl(std.jr* self, std.jr* _Right) {
+        jyn(self, _Right);
+        int result = *(int*)((nint)self + 8) - *(int*)((nint)_Right + 8) >> 2;
+        return result;
+    }
+    internal static unsafe std.js* jwy(std.js* self) {
+        jxa((std.jt*)self);
+        return self;
+    }
+    internal static unsafe std.jt* jxa(std.jt* self) {
+        fvk((std._Iterator_base*)self);
+        return self;
+    }
+    /// <summary>
+    /// Caps the element count at 1073741823, so that count × 4 bytes still fits in 32 bits. The
+    /// fallback to 1 applies only if that cap were 0.
+    /// </summary>
+    internal static unsafe uint jym(std.jv* self) {
+        uint maxCount = 1073741823u;
+        uint count;
+        if (0u < maxCount) {
+            count = maxCount;
+        } else {
+            count = 1u;
+        }
+        uint result = count;
+        return result;
+    }
+    internal static unsafe VisibleObject*** jyr(std.ju* self, VisibleObject*** _First, VisibleObject*** _Last, VisibleObject*** _Ptr) {
+        VisibleObject*** result = jza(_First, _Last, _Ptr, (std.jv*)((nint)self + 4));
+        return result;
+    }
+    internal static unsafe VisibleObject*** jyv(VisibleObject**** _It) {
+        VisibleObject*** result;
+        std._Unchanged_checked_iterator_base_type_tag tag = default(std._Unchanged_checked_iterator_base_type_tag);
+        result = jyv(_It, tag);
+        return result;
+    }
+    internal static unsafe std.random_access_iterator_tag* jyw(std.random_access_iterator_tag* self, VisibleObject**** first, VisibleObject**** last) {
+        std.random_access_iterator_tag* result = self;
+        return result;
+    }
+    internal static unsafe std._Scalar_ptr_iterator_tag jyx(VisibleObject**** first, VisibleObject**** last) {
+        std._Scalar_ptr_iterator_tag tag = default(std._Scalar_ptr_iterator_tag);
+        return tag;
+    }
+    internal static unsafe void jyp(VisibleObject*** _First, VisibleObject*** _Last, std.jv* _Al, std._Scalar_ptr_iterator_tag pointerTag) {
+    }
+    internal static unsafe void jyz(VisibleObject*** _First, uint _Count, VisibleObject*** _Val, std.jv* allocator, std._Scalar_ptr_iterator_tag pointerTag, std._Range_checked_iterator_tag checkedTag) {
+        jzg(_First, _Count, _Val);
+    }
+    internal static unsafe std._Undefined_move_tag jzc(VisibleObject**** iterator) {
+        std._Undefined_move_tag tag = default(std._Undefined_move_tag);
+        return tag;
+    }
+    internal static unsafe VisibleObject*** jyv(VisibleObject**** _It, std._Unchanged_checked_iterator_base_type_tag baseTypeTag) {
+        VisibleObject*** result = *_It;
+        return result;
+    }
+    internal static unsafe VisibleObject*** jzh(VisibleObject*** _First, VisibleObject*** _Last, VisibleObject*** _Dest, std.jv* _Al, std._Undefined_move_tag moveTag, std._Range_checked_iterator_tag checkedTag) {
+        VisibleObject*** result = jzm(_First, _Last, _Dest, _Al);
+        return result;
+    }
+    internal static unsafe std.random_access_iterator_tag* jzj(std.random_access_iterator_tag* self, VisibleObject**** iterator) {
+        std.random_access_iterator_tag* result = self;
+        return result;
+    }
+    /// <summary>
+    /// Copies the same 4-byte value into each of `_Count` consecutive slots. A count of 0 writes
+    /// nothing.
+    /// </summary>
+    internal static unsafe void jzl(VisibleObject*** _First, uint _Count, VisibleObject*** _Val, std._Range_checked_iterator_tag checkedTag) {
+        while (0u < _Count) {
+            *(int*)_First = *(int*)_Val;
+            _Count = _Count - 1u;
+            _First = (VisibleObject***)((nint)_First + 4);
+        }
+    }
+    internal static void kac() {
+        caa = vc_attributes.YesNoMaybe.Yes;
+    }
+    internal static void kad() {
+        cak = vc_attributes.YesNoMaybe.No;
+    }
+    internal static void kae() {
+        cai = vc_attributes.YesNoMaybe.Maybe;
+    }
+    internal static void kaf() {
+        bzw = vc_attributes.AccessType.NoAccess;
+    }
+    internal static void kag() {
+        caj = vc_attributes.AccessType.Read;
+    }
+    /// <summary>
+    /// Stores the three face indices as consecutive addresses 12 bytes apart, starting at the
+    /// element `p` points to. The caller must supply at least three adjacent entries.
+    /// </summary>
+    internal static void kah() {
+        bzs = vc_attributes.AccessType.Write;
+    }
+    internal static void kai() {
+        bzy = vc_attributes.AccessType.ReadWrite;
+    }
+    internal static void kbi() {
+        bzr = double.PositiveInfinity;
+    }
+    internal static void kbj() {
+        bzu = bzr;
+    }
+    internal static void kbk() {
+        cab = 32;
+    }
+    internal static unsafe void kbt() {
+        apk = 0;
+    }
+    internal static unsafe void kbu() {
+        aka = 0;
+    }
+    internal static void kkb() {
+        ccm = vc_attributes.YesNoMaybe.Yes;
+    }
+    internal static void kkc() {
+        ccw = vc_attributes.YesNoMaybe.No;
+    }
+    internal static void kkd() {
+        ccu = vc_attributes.YesNoMaybe.Maybe;
+    }
+    internal static void kke() {
+        cci = vc_attributes.AccessType.NoAccess;
+    }
+    internal static void kkf() {
+        ccv = vc_attributes.AccessType.Read;
+    }
+    internal static void kkg() {
+        cce = vc_attributes.AccessType.Write;
+    }
+    internal static void kkh() {
+        cck = vc_attributes.AccessType.ReadWrite;
+    }
+    internal static void klh() {
+        ccb = double.PositiveInfinity;
+    }
+    internal static void kli() {
+        ccg = ccb;
+    }
+    internal static void klj() {
+        ccn = 32;
+    }
+    internal static unsafe void kls() {
+        apk = 0;
+    }
+    internal static unsafe void klt() {
+        aka = 0;
+    }
+}

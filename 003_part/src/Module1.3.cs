@@ -1,0 +1,1342 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using TNT;
+using vc_attributes;
+
+internal partial class Module1
+{
+	internal static void kuj()
+	{
+		cez = vc_attributes.YesNoMaybe.Yes;
+	}
+
+	internal static void kuk()
+	{
+		cfj = vc_attributes.YesNoMaybe.No;
+	}
+
+	internal static void kul()
+	{
+		cfh = vc_attributes.YesNoMaybe.Maybe;
+	}
+
+	internal static void kum()
+	{
+		cev = vc_attributes.AccessType.NoAccess;
+	}
+
+	internal static void kun()
+	{
+		cfi = vc_attributes.AccessType.Read;
+	}
+
+	internal static void kuo()
+	{
+		ces = vc_attributes.AccessType.Write;
+	}
+
+	internal static void kup()
+	{
+		cex = vc_attributes.AccessType.ReadWrite;
+	}
+
+	internal static void kvp()
+	{
+		cer = double.PositiveInfinity;
+	}
+
+	internal static void kvq()
+	{
+		ceu = cer;
+	}
+
+	internal static void kvr()
+	{
+		cfa = 32;
+	}
+
+	internal unsafe static void kwa()
+	{
+		apk = 0;
+	}
+
+	internal unsafe static void kwb()
+	{
+		aka = 0;
+	}
+
+	internal static void ler()
+	{
+		chl = vc_attributes.YesNoMaybe.Yes;
+	}
+
+	internal static void les()
+	{
+		chz = vc_attributes.YesNoMaybe.No;
+	}
+
+	internal static void leu()
+	{
+		cht = vc_attributes.YesNoMaybe.Maybe;
+	}
+
+	internal static void lev()
+	{
+		chh = vc_attributes.AccessType.NoAccess;
+	}
+
+	internal static void lew()
+	{
+		chw = vc_attributes.AccessType.Read;
+	}
+
+	internal static void lex()
+	{
+		chb = vc_attributes.AccessType.Write;
+	}
+
+	internal static void ley()
+	{
+		chj = vc_attributes.AccessType.ReadWrite;
+	}
+
+	internal static void lfy()
+	{
+		cha = double.PositiveInfinity;
+	}
+
+	internal static void lfz()
+	{
+		chg = cha;
+	}
+
+	internal static void lga()
+	{
+		chm = 32;
+	}
+
+	internal unsafe static void lgj()
+	{
+		apk = 0;
+	}
+
+	internal unsafe static void lgk()
+	{
+		aka = 0;
+	}
+
+	internal static void lpa()
+	{
+		ckj = vc_attributes.YesNoMaybe.Yes;
+	}
+
+	internal static void lpb()
+	{
+		ckx = vc_attributes.YesNoMaybe.No;
+	}
+
+	internal static void lpc()
+	{
+		cks = vc_attributes.YesNoMaybe.Maybe;
+	}
+
+	internal static void lpd()
+	{
+		ckf = vc_attributes.AccessType.NoAccess;
+	}
+
+	internal static void lpe()
+	{
+		ckt = vc_attributes.AccessType.Read;
+	}
+
+	internal static void lpf()
+	{
+		ckc = vc_attributes.AccessType.Write;
+	}
+
+	internal static void lpg()
+	{
+		ckh = vc_attributes.AccessType.ReadWrite;
+	}
+
+	internal static void lqg()
+	{
+		cka = double.PositiveInfinity;
+	}
+
+	internal static void lqh()
+	{
+		cke = cka;
+	}
+
+	internal static void lqi()
+	{
+		ckl = 32;
+	}
+
+	internal unsafe static void lqr()
+	{
+		apk = 0;
+	}
+
+	internal unsafe static void lqs()
+	{
+		aka = 0;
+	}
+
+	internal static void lzi()
+	{
+		cnt = vc_attributes.YesNoMaybe.Yes;
+	}
+
+	internal static void lzj()
+	{
+		cok = vc_attributes.YesNoMaybe.No;
+	}
+
+	internal static void lzk()
+	{
+		cof = vc_attributes.YesNoMaybe.Maybe;
+	}
+
+	internal static void lzl()
+	{
+		cno = vc_attributes.AccessType.NoAccess;
+	}
+
+	internal static void lzm()
+	{
+		coj = vc_attributes.AccessType.Read;
+	}
+
+	internal static void lzn()
+	{
+		cnd = vc_attributes.AccessType.Write;
+	}
+
+	internal static void lzo()
+	{
+		cnr = vc_attributes.AccessType.ReadWrite;
+	}
+
+	internal static void mao()
+	{
+		cmy = double.PositiveInfinity;
+	}
+
+	internal static void map()
+	{
+		cnk = cmy;
+	}
+
+	internal static void maq()
+	{
+		cnw = 32;
+	}
+
+	internal unsafe static void mbb()
+	{
+		apk = 0;
+	}
+
+	internal unsafe static void mbc()
+	{
+		aka = 0;
+	}
+
+	internal unsafe static void mjn(MeshBuilderGL* builder, void* p)
+	{
+	}
+
+	internal unsafe static void* mjo(MeshBuilderGL* builder)
+	{
+		void* result = null;
+		return result;
+	}
+
+	internal unsafe static void mjp(MeshBuilderGL* builder, IMeshBuilder* mb)
+	{
+	}
+
+	internal unsafe static void mjr(MeshBuilderGL* builder, [MarshalAs(UnmanagedType.U1)] bool b)
+	{
+	}
+
+	internal unsafe static void mjs(MeshBuilderGL* builder, sbyte* filename)
+	{
+	}
+
+	internal unsafe static int mjt(MeshBuilderGL* builder, ID3DFrame* frame)
+	{
+		int result = 0;
+		return result;
+	}
+
+	internal unsafe static int mju(MeshBuilderGL* builder, double x, double y, double z)
+	{
+		int result = 0;
+		return result;
+	}
+
+	internal unsafe static int mjv(MeshBuilderGL* builder, double x, double y, double z)
+	{
+		int result = 0;
+		return result;
+	}
+
+	internal unsafe static int mjx(MeshBuilderGL* builder, ID3DFaceArray** faces)
+	{
+		int result = 0;
+		return result;
+	}
+
+	internal unsafe static void mjy(MeshBuilderGL* builder)
+	{
+		uint num = 0u;
+		while (true)
+		{
+			if (num < mke((std.lx*)((byte*)builder + 8)))
+			{
+				htl(*mkf((std.lx*)((byte*)builder + 8), num));
+				num++;
+				continue;
+			}
+			break;
+		}
+	}
+
+	internal unsafe static void mjz(MeshBuilderGL* self)
+	{
+		// The pointer passed in sits 4 bytes into the MeshBuilderGL object, so it is shifted back
+		// to the start of the object before use.
+		mjy((MeshBuilderGL*)((byte*)self - 4));
+	}
+
+	internal unsafe static EuclideanTransform* mka(MeshBuilderGL* self)
+	{
+		// This applies the same 4-byte shift to the self pointer, then reads the frame pointer at
+		// offset 28. mkb writes offset 28 with no shift, so the two must be called with pointers
+		// of different bases.
+		EuclideanTransform* result = *(EuclideanTransform**)((byte*)self - 4 + 28);
+		return result;
+	}
+
+	internal unsafe static void mkb(MeshBuilderGL* self, EuclideanTransform* Frame)
+	{
+		*(EuclideanTransform**)((byte*)self + 28) = Frame;
+	}
+
+	internal unsafe static uint mke(std.lx* self)
+	{
+		// Element count of the pointer array: (end - begin) in bytes shifted right by 2, since
+		// each element is a 4-byte pointer. With begin at 0x1000 and end at 0x1010 this gives 4
+		// faces.
+		uint result = (uint)(*(int*)((byte*)self + 12) - *(int*)((byte*)self + 8) >> 2);
+		return result;
+	}
+
+	internal unsafe static void mkh(std.ma* self)
+	{
+		mkx((std.mg*)self);
+	}
+
+	internal unsafe static void mki(std.mc* self)
+	{
+		mkk((std.md*)self);
+	}
+
+	internal unsafe static void mkk(std.md* self)
+	{
+		mkm((std.me*)self);
+	}
+
+	[SpecialName]
+	internal unsafe static std.me* mkl(std.me* self, std.me* other)
+	{
+		mkn((std.mf*)self, (std.mf*)other);
+		return self;
+	}
+
+	internal unsafe static void mkm(std.me* self)
+	{
+		mko((std.mf*)self);
+	}
+
+	[SpecialName]
+	internal unsafe static std.mf* mkn(std.mf* self, std.mf* other)
+	{
+		fvk((std._Iterator_base*)self, (std._Iterator_base*)other);
+		return self;
+	}
+
+	internal unsafe static void mko(std.mf* self)
+	{
+		jmw((std._Iterator_base*)self);
+	}
+
+	internal unsafe static uint mkp(std.lx* self)
+	{
+		uint result;
+		// Begin at offset 8 being zero is the marker for an unallocated array; the three pointers
+		// at 8, 12 and 16 are begin, end and reserved end.
+		if (*(int*)((byte*)self + 8) == 0)
+		{
+			result = 0u;
+		}
+		else
+		{
+			// Capacity is (reserved end - begin) >> 2; a null begin pointer means no storage, so
+			// the count is 0 rather than a subtraction of unset fields.
+			result = (uint)(*(int*)((byte*)self + 16) - *(int*)((byte*)self + 8) >> 2);
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// Reserves storage for _Capacity pointers. All three pointers are zeroed first, so on a zero
+	/// request or an over-limit request the array is left empty. Returns false only for zero
+	/// capacity.
+	/// </summary>
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mks(std.lx* self, uint _Capacity)
+	{
+		*(int*)((byte*)self + 8) = 0;
+		*(int*)((byte*)self + 12) = 0;
+		*(int*)((byte*)self + 16) = 0;
+		bool result;
+		if (_Capacity == 0u)
+		{
+			result = false;
+		}
+		else
+		{
+			// Requests beyond the maximum count go to mld instead of allocating.
+			if (mla(self) < _Capacity)
+			{
+				mld();
+			}
+			else
+			{
+				*(int*)((byte*)self + 8) = (int)mlg((std.ly*)((byte*)self + 4), _Capacity);
+				*(int*)((byte*)self + 12) = *(int*)((byte*)self + 8);
+				*(int*)((byte*)self + 16) = *(int*)((byte*)self + 8) + (int)_Capacity * 4;
+			}
+			result = true;
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// Releases the storage. The elements are destroyed and the block freed only when begin is
+	/// non-null; the pointers are then always reset to zero, so calling this twice is harmless.
+	/// </summary>
+	internal unsafe static void mkt(std.lx* self)
+	{
+		if (*(int*)((byte*)self + 8) != 0)
+		{
+			fvo((std._Container_base_secure*)self);
+			mlb(self, *(D3DFaceGL***)((byte*)self + 8), *(D3DFaceGL***)((byte*)self + 12));
+			// The freed length is the capacity ((reserved end - begin) >> 2), not the element
+			// count, because the whole reserved block was allocated at once.
+			mlf((std.ly*)((byte*)self + 4), *(D3DFaceGL***)((byte*)self + 8), (uint)(*(int*)((byte*)self + 16) - *(int*)((byte*)self + 8) >> 2));
+		}
+		*(int*)((byte*)self + 8) = 0;
+		*(int*)((byte*)self + 12) = 0;
+		*(int*)((byte*)self + 16) = 0;
+	}
+
+	/// <summary>
+	/// Fills _Count slots starting at _Ptr with *_Val and returns the position one past the last
+	/// slot written.
+	/// </summary>
+	internal unsafe static D3DFaceGL** mku(std.lx* self, D3DFaceGL** _Ptr, uint _Count, D3DFaceGL** _Val)
+	{
+		checked
+		{
+			mlp(_Ptr, _Count, _Val, (std.ly*)((byte*)self + 4));
+			return _Ptr + _Count;
+		}
+	}
+
+	internal unsafe static void mkx(std.mg* self)
+	{
+		fvj((std._Container_base_secure*)self);
+	}
+
+	internal unsafe static std.ly* mky(std.ly* self)
+	{
+		return self;
+	}
+
+	[SpecialName]
+	internal unsafe static std.ly* mky(std.ly* self, std.ly* other)
+	{
+		return self;
+	}
+
+	internal unsafe static uint mla(std.lx* self)
+	{
+		return mlk((std.ly*)((byte*)self + 4));
+	}
+
+	internal unsafe static void mlb(std.lx* self, D3DFaceGL** _First, D3DFaceGL** _Last)
+	{
+		mlq(_First, _Last, (std.ly*)((byte*)self + 4));
+	}
+
+	internal unsafe static std.mg* mle(std.mg* self, std.ly* other)
+	{
+		fvi((std._Container_base_secure*)self);
+		return self;
+	}
+
+	internal unsafe static void mlf(std.ly* self, D3DFaceGL** _Ptr, uint count)
+	{
+		delete((void*)_Ptr);
+	}
+
+	internal unsafe static D3DFaceGL** mlg(std.ly* self, uint _Count)
+	{
+		D3DFaceGL** result = mlu(_Count, 0);
+		return result;
+	}
+
+	internal unsafe static std.mc* mlh(std.mc* self, D3DFaceGL** _Ptr, std._Container_base_secure* _Pvector)
+	{
+		mkj((std.md*)self, _Ptr, _Pvector);
+		return self;
+	}
+
+	internal unsafe static int mlj(std.md* self, std.md* _Right)
+	{
+		mlm(self, _Right);
+		return *(int*)((byte*)self + 8) - *(int*)((byte*)_Right + 8) >> 2;
+	}
+
+	[SpecialName]
+	internal unsafe static std.mc* mlh(std.mc* self, std.mc* other)
+	{
+		mkj((std.md*)self, (std.md*)other);
+		return self;
+	}
+
+	/// <summary>
+	/// Maximum element count for 4-byte pointers: 1073741823 is uint.MaxValue / 4, so count * 4
+	/// cannot overflow a 32-bit size. The result is never below 1.
+	/// </summary>
+	internal unsafe static uint mlk(std.ly* self)
+	{
+		uint num = checked((uint)1073741823L);
+		uint num2 = ((1u >= num) ? 1u : num);
+		return num2;
+	}
+
+	internal unsafe static std.mc* mll(std.mc* self, int _Off)
+	{
+		mln((std.md*)self, _Off);
+		std.mc* result = self;
+		return result;
+	}
+
+	internal unsafe static std.me* mkl(std.me* self)
+	{
+		mkn((std.mf*)self);
+		return self;
+	}
+
+	internal unsafe static std.mf* mkn(std.mf* self)
+	{
+		fvk((std._Iterator_base*)self);
+		return self;
+	}
+
+	internal unsafe static TNT.fw* vai(TNT.fw* self, int N, double* v)
+	{
+		*(int*)self = 0;
+		*(int*)((byte*)self + 4) = 0;
+		*(int*)((byte*)self + 8) = 0;
+		htv(self, N);
+		htw(self, v);
+		return self;
+	}
+
+	internal unsafe static D3DFaceGL** mlr(std.lx* self, D3DFaceGL** _First, D3DFaceGL** _Last, D3DFaceGL** _Ptr)
+	{
+		checked
+		{
+			D3DFaceGL** result = mlx(_First, _Last, _Ptr, (std.ly*)((byte*)self + 4));
+			return result;
+		}
+	}
+
+	internal unsafe static std._Scalar_ptr_iterator_tag mlv(D3DFaceGL*** first, D3DFaceGL*** last)
+	{
+		return default(std._Scalar_ptr_iterator_tag);
+	}
+
+	internal unsafe static void mlw(D3DFaceGL** _First, uint _Count, D3DFaceGL** _Val, std.ly* allocator, std._Scalar_ptr_iterator_tag iteratorTag, std._Range_checked_iterator_tag checkedTag)
+	{
+		mme(_First, _Count, _Val);
+	}
+
+	internal unsafe static void mlq(D3DFaceGL** _First, D3DFaceGL** _Last, std.ly* _Al, std._Scalar_ptr_iterator_tag iteratorTag)
+	{
+	}
+
+	internal unsafe static D3DFaceGL** mly(D3DFaceGL*** _It)
+	{
+		D3DFaceGL** result = mly(_It, default(std._Unchanged_checked_iterator_base_type_tag));
+		return result;
+	}
+
+	internal unsafe static std.random_access_iterator_tag* mma(std.random_access_iterator_tag* result, D3DFaceGL*** first, D3DFaceGL*** last)
+	{
+		return result;
+	}
+
+	internal unsafe static std._Undefined_move_tag mmb(D3DFaceGL*** iterator)
+	{
+		return default(std._Undefined_move_tag);
+	}
+
+	internal unsafe static D3DFaceGL** mmf(D3DFaceGL** _First, D3DFaceGL** _Last, D3DFaceGL** _Dest, std.ly* _Al, std._Undefined_move_tag moveTag, std._Range_checked_iterator_tag checkedTag)
+	{
+		checked
+		{
+			D3DFaceGL** result = mmk(_First, _Last, _Dest, _Al);
+			return result;
+		}
+	}
+
+	internal unsafe static D3DFaceGL** mly(D3DFaceGL*** _It, std._Unchanged_checked_iterator_base_type_tag baseTypeTag)
+	{
+		return *_It;
+	}
+
+	internal unsafe static std.random_access_iterator_tag* mmi(std.random_access_iterator_tag* result, D3DFaceGL*** iterator)
+	{
+		return result;
+	}
+
+	/// <summary>
+	/// Writes *_Val into each of _Count consecutive slots; a zero count writes nothing.
+	/// </summary>
+	internal unsafe static void mmj(D3DFaceGL** _First, uint _Count, D3DFaceGL** _Val, std._Range_checked_iterator_tag checkedTag)
+	{
+		while (_Count > 0)
+		{
+			*_First = *_Val;
+			checked
+			{
+				_Count = _Count - 1;
+				_First++;
+			}
+		}
+	}
+
+	internal static void mng()
+	{
+		cuk = vc_attributes.YesNoMaybe.Yes;
+	}
+
+	internal static void mnh()
+	{
+		cvs = vc_attributes.YesNoMaybe.No;
+	}
+
+	internal static void mni()
+	{
+		cuz = vc_attributes.YesNoMaybe.Maybe;
+	}
+
+	internal static void mnj()
+	{
+		cud = vc_attributes.AccessType.NoAccess;
+	}
+
+	internal static void mnk()
+	{
+		cvl = vc_attributes.AccessType.Read;
+	}
+
+	internal static void mnl()
+	{
+		ctf = vc_attributes.AccessType.Write;
+	}
+
+	internal static void mnm()
+	{
+		cug = vc_attributes.AccessType.ReadWrite;
+	}
+
+	internal unsafe static std._Mutex* mnn(std._Mutex* self)
+	{
+		pzy(self);
+		return self;
+	}
+
+	internal unsafe static void mno(std._Mutex* self)
+	{
+		qaa(self);
+	}
+
+	internal unsafe static void mnp(std._Mutex* self)
+	{
+		qab(self);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static bool mnq()
+	{
+		bool result = uxv();
+		return result;
+	}
+
+	internal unsafe static sbyte* fva(sbyte* _First, uint _Count, sbyte _Ch)
+	{
+		sbyte* result = (sbyte*)memset((void*)_First, _Ch, _Count);
+		return result;
+	}
+
+	internal unsafe static int mns(int* _Meta)
+	{
+		int result;
+		while (true)
+		{
+			if (*_Meta != fvh())
+			{
+				result = *_Meta;
+			}
+			else
+			{
+				int num = ((fvh() == 0) ? 1 : 0);
+				result = num;
+			}
+			break;
+		}
+		return result;
+	}
+
+	internal unsafe static lconv* mos(std._Locinfo* self)
+	{
+		lconv* result = localeconv();
+		return result;
+	}
+
+	internal unsafe static std.locale.id* mov(std.locale.id* self, uint _Val)
+	{
+		*(int*)self = (int)_Val;
+		return self;
+	}
+
+	/// <summary>
+	/// Lazily assigns a unique locale facet id. The id is checked once without the lock and again
+	/// after taking it, so two threads racing on the same id cannot both increment the shared
+	/// counter. A nonzero id is returned without locking.
+	/// </summary>
+	internal unsafe static uint mow(std.locale.id* self)
+	{
+		if (*(int*)self == 0)
+		{
+			int lockId = 0;
+			bool lockTaken = false;
+			RuntimeHelpers.PrepareConstrainedRegions();
+			try
+			{
+				RuntimeHelpers.PrepareConstrainedRegions();
+				try
+				{
+				}
+				finally
+				{
+					uxp(lockId);
+					lockTaken = true;
+				}
+				if (*(int*)self == 0)
+				{
+					int* counter = edm;
+					*counter = *counter + 1;
+					*(int*)self = *edm;
+				}
+			}
+			finally
+			{
+				// The lock is released only if it was actually acquired.
+				if (lockTaken)
+				{
+					uxq(lockId);
+				}
+			}
+		}
+		return (uint)(*(int*)self);
+	}
+
+	internal unsafe static void mox(std.locale.facet* self)
+	{
+		rio(self);
+	}
+
+	internal unsafe static void* moy(uint _Size, std._DebugHeapTag_t* _Tag, sbyte* _File, int _Line)
+	{
+		void* result = @new(_Size, _Tag, _File, _Line);
+		return result;
+	}
+
+	internal unsafe static void fxz(void* _Ptr, std._DebugHeapTag_t* tag, sbyte* file, int line)
+	{
+		fxz(_Ptr);
+	}
+
+	internal unsafe static std.locale* fye(std.locale* self)
+	{
+		*(int*)self = (int)uxu();
+		fxx((std.locale.facet*)uxt());
+		return self;
+	}
+
+	internal unsafe static void mpk(std.ios_base* self, int _State)
+	{
+		mpk(self, _State, false);
+	}
+
+	internal unsafe static int mpp(std.ios_base* self)
+	{
+		return *(int*)((byte*)self + 8);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mpq(std.ios_base* self)
+	{
+		// True only when the state word is zero, with no error bits set.
+		int num = ((mpp(self) == 0) ? 1 : 0);
+		return num != 0;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mpr(std.ios_base* self)
+	{
+		// Tests bits 2 and 4 of the state word at offset 8.
+		int num = (((mpp(self) & 6) != 0) ? 1 : 0);
+		return num != 0;
+	}
+
+	internal unsafe static int mps(std.ios_base* self)
+	{
+		return *(int*)((byte*)self + 16);
+	}
+
+	internal unsafe static int mpt(std.ios_base* self)
+	{
+		return *(int*)((byte*)self + 20);
+	}
+
+	internal unsafe static int mpu(std.ios_base* self)
+	{
+		return *(int*)((byte*)self + 24);
+	}
+
+	/// <summary>
+	/// Sets a new field width and returns the previous width.
+	/// </summary>
+	internal unsafe static int mpu(std.ios_base* self, int _Newwidth)
+	{
+		int result = *(int*)((byte*)self + 24);
+		*(int*)((byte*)self + 24) = _Newwidth;
+		return result;
+	}
+
+	internal unsafe static void mpy(std.cm.sentry* self)
+	{
+		mqp((std.cm._Sentry_base*)self);
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mpz(sbyte* _Byte, _iobuf* _File)
+	{
+		// fgetc returns -1 at end of file or on error. In that case false is returned and *_Byte
+		// is left unchanged; any other value is narrowed to a signed byte.
+		int num = unchecked((int)fgetc(_File));
+		bool result;
+		switch (num)
+		{
+		default:
+			*_Byte = unchecked((sbyte)num);
+			result = true;
+			break;
+		case -1:
+			result = false;
+			break;
+		}
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mqa(sbyte _Byte, _iobuf* _File)
+	{
+		int num = ((fputc(unchecked((int)_Byte), _File) != -1) ? 1 : 0);
+		return num != 0;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mqb(sbyte* _Byte, _iobuf* _File)
+	{
+		// The byte is passed as unsigned so that a negative sbyte is not confused with the -1
+		// failure value.
+		int num = ((ungetc((byte)(*_Byte), _File) != -1) ? 1 : 0);
+		return num != 0;
+	}
+
+	internal static void mqc()
+	{
+		csy = double.PositiveInfinity;
+	}
+
+	internal static void mqd()
+	{
+		cty = csy;
+	}
+
+	internal static void mqe()
+	{
+		cup = 32;
+	}
+
+	internal unsafe static sbyte* mqj(std.ct* self)
+	{
+		return gdy(self);
+	}
+
+	internal unsafe static void mql(std.cv* self, int _State, [MarshalAs(UnmanagedType.U1)] bool _Reraise)
+	{
+		if (_State != 0)
+		{
+			mqs(self, mpp((std.ios_base*)self) | _State, _Reraise);
+		}
+	}
+
+	internal unsafe static std.cw* mqm(std.cv* self)
+	{
+		std.cw* result = *(std.cw**)((byte*)self + 40);
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mqo(std.cm.sentry* self)
+	{
+		bool result = *((byte*)self + 4) != 0;
+		return result;
+	}
+
+	internal unsafe static void mqs(std.cv* self, int _State, [MarshalAs(UnmanagedType.U1)] bool _Reraise)
+	{
+		// If the stream buffer pointer at offset 40 is null, state bit 4 is added before the state
+		// is set.
+		mpk((std.ios_base*)self, ((*(int*)((byte*)self + 40) == 0) ? (_State | 4) : _State), _Reraise);
+	}
+
+	internal unsafe static void mqy(std.cw* self)
+	{
+		mnp((std._Mutex*)((byte*)self + 4));
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool mrc(std.cu.sentry* self)
+	{
+		bool result = *((byte*)self + 4) != 0;
+		return result;
+	}
+
+	internal unsafe static std.cu* mre(std.cv* self)
+	{
+		std.cu* result = *(std.cu**)((byte*)self + 44);
+		return result;
+	}
+
+	internal unsafe static void mrf(std.cw* self)
+	{
+		mno((std._Mutex*)((byte*)self + 4));
+	}
+
+	internal unsafe static void mro()
+	{
+		apk = 0;
+	}
+
+	internal unsafe static void mrp()
+	{
+		aka = 0;
+	}
+
+	internal unsafe static void mzy(std.oc* self)
+	{
+		nbe((std.oc*)((byte*)self + 84));
+		gbs((std.cv*)((byte*)self + 84));
+	}
+
+	internal unsafe static void mzz(std.od* self)
+	{
+		nbr((std.od*)((byte*)self + 88));
+		gbs((std.cv*)((byte*)self + 88));
+	}
+
+	internal unsafe static void naf(MultiVertex* v)
+	{
+		// Allocates one flag byte per vertex, using the count at offset 100, and stores the block
+		// at offset 116.
+		bool* pixel = (bool*)rgw((uint)(*(int*)((byte*)v + 100)));
+		*(bool**)((byte*)v + 116) = pixel;
+		uint num = (uint)(*(int*)((byte*)v + 100));
+		// The pointer table needs count * 4 bytes. If that product would overflow, it saturates to
+		// uint.MaxValue so the allocation fails instead of returning a block that is too small.
+		// For example, 1073741824 vertices would need 4294967296 bytes, which becomes
+		// uint.MaxValue.
+		uint num2 = ((num > uint.MaxValue / 4) ? uint.MaxValue : (num * 4u));
+		bool** vertices = (bool**)rgw(num2);
+		*(bool***)((byte*)v + 112) = vertices;
+	}
+
+	internal unsafe static int nag(MultiVertex* self)
+	{
+		int result = *(int*)((byte*)self + 100);
+		return result;
+	}
+
+	internal unsafe static double naj(MultiVertex* self)
+	{
+		double result = *(double*)((byte*)self + 128);
+		return result;
+	}
+
+	internal unsafe static void nan(MultiVertex* v)
+	{
+	}
+
+	internal unsafe static void nau(MultiVertex* self, double size)
+	{
+		*(double*)((byte*)self + 128) = size;
+	}
+
+	internal unsafe static double nay(MultiVertex* self)
+	{
+		double result = *(double*)((byte*)self + 136);
+		return result;
+	}
+
+	/// <summary>
+	/// Sets the buffer of the open file. A null buffer with a zero count selects mode 4, and any
+	/// other request uses mode 0. Returns null if no file is open or setvbuf fails.
+	/// </summary>
+	internal unsafe static std.cw* nbn(std.of* self, sbyte* _Buffer, int _Count)
+	{
+		std.cw* result;
+		if (*(_iobuf**)((byte*)self + 76) != null)
+		{
+			int mode = ((_Buffer == null && _Count == 0) ? 4 : 0);
+			if (setvbuf(*(_iobuf**)((byte*)self + 76), _Buffer, mode, unchecked((uint)_Count)) == 0)
+			{
+				// After the buffer changes, the stream's buffer pointers are re-bound to the
+				// file's internal pointers.
+				ndh(self, *(_iobuf**)((byte*)self + 76), std.of._Initfl._Openfl);
+				result = (std.cw*)self;
+				return result;
+			}
+		}
+		result = null;
+		return result;
+	}
+
+	internal unsafe static void nbp(std.of* self, std.locale* _Loc)
+	{
+		ndj(self, nha(_Loc));
+	}
+
+	internal unsafe static uint nbu(std.oe* self)
+	{
+		uint result = (uint)(*(int*)((byte*)self + 12) - *(int*)((byte*)self + 8) >> 2);
+		return result;
+	}
+
+	internal unsafe static uint nby(std.og* self)
+	{
+		uint result = (uint)(*(int*)((byte*)self + 12) - *(int*)((byte*)self + 8) >> 2);
+		return result;
+	}
+
+	internal unsafe static void ncd(std.oh* self)
+	{
+		ncj((std.op*)self);
+	}
+
+	internal unsafe static void ncf(std.ok* self)
+	{
+		nds((std.ov*)self);
+	}
+
+	internal unsafe static void ncg(std.ol* self)
+	{
+		nci((std.oo*)self);
+	}
+
+	internal unsafe static void nci(std.oo* self)
+	{
+		ncl((std.oq*)self);
+	}
+
+	internal unsafe static void ncj(std.op* self)
+	{
+		ncm((std.os*)self);
+	}
+
+	[SpecialName]
+	internal unsafe static std.oq* nck(std.oq* self, std.oq* other)
+	{
+		ncn((std.ot*)self, (std.ot*)other);
+		return self;
+	}
+
+	internal unsafe static void ncl(std.oq* self)
+	{
+		nco((std.ot*)self);
+	}
+
+	internal unsafe static void ncm(std.os* self)
+	{
+		jmw((std._Iterator_base*)self);
+	}
+
+	[SpecialName]
+	internal unsafe static std.ot* ncn(std.ot* self, std.ot* other)
+	{
+		fvk((std._Iterator_base*)self, (std._Iterator_base*)other);
+		return self;
+	}
+
+	internal unsafe static void nco(std.ot* self)
+	{
+		jmw((std._Iterator_base*)self);
+	}
+
+	internal unsafe static std.cf* ncp(std.cf* self, uint _Count, sbyte _Ch)
+	{
+		// Throws through fwn when adding _Count would reach or pass the maximum size. The distance
+		// to the maximum is computed as -1 - size, which is uint.MaxValue - size.
+		if (unchecked((uint)(-1 - *(int*)((byte*)self + 24))) <= _Count)
+		{
+			fwn();
+		}
+		// Appending zero characters leaves the string unchanged.
+		if (0u < _Count)
+		{
+			uint num = unchecked((uint)(*(int*)((byte*)self + 24)) + _Count);
+			if (ges(self, num, false))
+			{
+				nep(self, (uint)(*(int*)((byte*)self + 24)), _Count, _Ch);
+				ger(self, num);
+			}
+		}
+		return self;
+	}
+
+	internal unsafe static sbyte ncs(std.cv* self)
+	{
+		sbyte result = *(sbyte*)((int)self + 48);
+		return result;
+	}
+
+	internal unsafe static std.da* geo(std.da* self, int _State, long _Fileposition)
+	{
+		*(int*)self = 0;
+		*(long*)((byte*)self + 8) = _Fileposition;
+		*(int*)((byte*)self + 16) = _State;
+		return self;
+	}
+
+	internal unsafe static int ndb(std.da* self)
+	{
+		int result = *(int*)((byte*)self + 16);
+		return result;
+	}
+
+	internal unsafe static long ndc(std.da* self)
+	{
+		long result = *(long*)((byte*)self + 8);
+		return result;
+	}
+
+	internal unsafe static int ndd(std.da* self)
+	{
+		// Adds the 32-bit offset at offset 0 to the low 32 bits of the 64-bit file position; any
+		// high bits are dropped.
+		int result = *(int*)self + unchecked((int)(*(long*)((byte*)self + 8)));
+		return result;
+	}
+
+	/// <summary>
+	/// Closes the file. Returns null if no file was open, if flushing failed, or if fclose failed.
+	/// The stream state is always reset to closed afterwards, even on failure.
+	/// </summary>
+	internal unsafe static std.of* ndg(std.of* self)
+	{
+		std.of* result = self;
+		if (*(_iobuf**)((byte*)self + 76) == null)
+		{
+			result = null;
+		}
+		else
+		{
+			if (!ndi(self))
+			{
+				result = null;
+			}
+			if (fclose(*(_iobuf**)((byte*)self + 76)) != 0)
+			{
+				result = null;
+			}
+		}
+		ndh(self, null, std.of._Initfl._Closefl);
+		return result;
+	}
+
+	internal unsafe static void ndh(std.of* self, _iobuf* _File, std.of._Initfl _Which)
+	{
+		// The flag at offset 72 is set only when a file is being opened; closing clears it.
+		bool closeOnExit = _Which == std.of._Initfl._Openfl;
+		*(sbyte*)((byte*)self + 72) = (sbyte)(closeOnExit ? 1 : 0);
+		*(sbyte*)((byte*)self + 65) = 0;
+		neu((std.cw*)self);
+		// Points the stream's get and put areas straight at the FILE's buffer fields: base at
+		// offset 8, current pointer at offset 0 and count at offset 4. With a null file the buffer
+		// pointers stay cleared.
+		if (_File != null)
+		{
+			sbyte** bufferBase = (sbyte**)((byte*)_File + 8);
+			sbyte** bufferPtr = (sbyte**)_File;
+			int* count = (int*)((byte*)_File + 4);
+			neu((std.cw*)self, bufferBase, bufferPtr, count, bufferBase, bufferPtr, count);
+		}
+		*(_iobuf**)((byte*)self + 76) = _File;
+		*(int*)((byte*)self + 68) = cxk;
+		*(int*)((byte*)self + 60) = 0;
+	}
+
+	internal unsafe static void ndj(std.of* self, std.ou* _Newpcvt)
+	{
+		// A converter for which mpc returns true is not stored, and the slot at offset 60 becomes
+		// null. Any other converter is kept, and the buffer pointers are reset so that no
+		// unconverted data is read directly.
+		if (mpc((std.codecvt_base*)_Newpcvt))
+		{
+			*(std.ou**)((byte*)self + 60) = null;
+		}
+		else
+		{
+			*(std.ou**)((byte*)self + 60) = _Newpcvt;
+			neu((std.cw*)self);
+		}
+	}
+
+	internal unsafe static uint ndk(std.og* self)
+	{
+		uint result;
+		if (*(int*)((byte*)self + 8) == 0)
+		{
+			result = 0u;
+		}
+		else
+		{
+			result = (uint)(*(int*)((byte*)self + 16) - *(int*)((byte*)self + 8) >> 2);
+		}
+		return result;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool ndn(std.og* self, uint _Capacity)
+	{
+		*(int*)((byte*)self + 8) = 0;
+		*(int*)((byte*)self + 12) = 0;
+		*(int*)((byte*)self + 16) = 0;
+		bool result;
+		if (_Capacity == 0u)
+		{
+			result = false;
+		}
+		else
+		{
+			if (ney(self) < _Capacity)
+			{
+				nfb();
+			}
+			else
+			{
+				*(int*)((byte*)self + 8) = (int)nfe((std.oi*)((byte*)self + 4), _Capacity);
+				*(int*)((byte*)self + 12) = *(int*)((byte*)self + 8);
+				*(int*)((byte*)self + 16) = *(int*)((byte*)self + 8) + (int)_Capacity * 4;
+			}
+			result = true;
+		}
+		return result;
+	}
+
+	internal unsafe static void ndo(std.og* self)
+	{
+		if (*(int*)((byte*)self + 8) != 0)
+		{
+			fvo((std._Container_base_secure*)self);
+			nez(self, *(Vertex***)((byte*)self + 8), *(Vertex***)((byte*)self + 12));
+			nfd((std.oi*)((byte*)self + 4), *(Vertex***)((byte*)self + 8), (uint)(*(int*)((byte*)self + 16) - *(int*)((byte*)self + 8) >> 2));
+		}
+		*(int*)((byte*)self + 8) = 0;
+		*(int*)((byte*)self + 12) = 0;
+		*(int*)((byte*)self + 16) = 0;
+	}
+
+	internal unsafe static Vertex** ndp(std.og* self, Vertex** _Ptr, uint _Count, Vertex** _Val)
+	{
+		checked
+		{
+			nhb(_Ptr, _Count, _Val, (std.oi*)((byte*)self + 4));
+			return _Ptr + _Count;
+		}
+	}
+
+	internal unsafe static void nds(std.ov* self)
+	{
+		fvj((std._Container_base_secure*)self);
+	}
+
+	internal unsafe static std.oi* ndt(std.oi* self)
+	{
+		return self;
+	}
+
+	[SpecialName]
+	internal unsafe static std.oi* ndt(std.oi* self, std.oi* other)
+	{
+		return self;
+	}
+
+	internal unsafe static std.ms* ndx(std.ms* self, std.cw* _Sb)
+	{
+		*(sbyte*)self = 0;
+		*(std.cw**)((byte*)self + 4) = _Sb;
+		return self;
+	}
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static bool ndy(std.ms* self)
+	{
+		bool result = *(byte*)self != 0;
+		return result;
+	}
+
+	internal unsafe static std.mt* nec(std.mt* self, std.cw* _Sb)
+	{
+		*(std.cw**)self = _Sb;
+		// The flag at offset 4 is set when no stream buffer is given, which marks the iterator as
+		// already at its end.
+		int num = ((_Sb == null) ? 1 : 0);
+		*(sbyte*)((byte*)self + 4) = (sbyte)num;
+		return self;
+	}
+}

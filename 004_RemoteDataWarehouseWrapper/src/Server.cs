@@ -1,0 +1,103 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Text;
+using DataWarehouse;
+using System.Runtime.Remoting;
+using System.Runtime.Remoting.Channels;
+using System.Runtime.Remoting.Channels.Tcp;
+
+namespace RemoteDataWarehouseWrapper
+{
+    /// <summary>
+    /// Удаленная часть
+    /// </summary>
+    public class Server : MarshalByRefObject, IRemote
+    {
+        protected IHashDictionaryConverter converter; // конвертер
+        private static IChannel channel; // канал
+        protected IDatabaseInterface data; // интерфейс
+
+        void IRemote.Login(string login, string password)
+        {
+            data.Login(login, password);
+        }
+
+        string IRemote.GetTreeString(string login, string password, string[] ext)
+        {
+            return data.GetTreeString(login, password, ext);
+        }
+
+        byte[] IRemote.GetData(string login, string password, string id, ref string ext)
+        {
+            return data.GetData(login, password, id, ref ext);
+        }
+
+        string IRemote.AddData(string login, string password, string parentId, string name, string description, byte[] data, string ext)
+        {
+            return this.data.AddData(login, password, parentId, name, description, data, ext);
+        }
+
+        void IRemote.UpdateData(string login, string password, string id, byte[] data)
+        {
+            this.data.UpdateData(login, password, id, data);
+        }
+
+        string IRemote.AddDirectory(string login, string password, string parentId, string name, string description, string ext)
+        {
+            return data.AddDirectory(login, password, parentId, name, description, ext);
+        }
+
+        void IRemote.UpdateData(string login, string password, string Id, string name, string description)
+        {
+            data.UpdateData(login, password, Id, name, description);
+        }
+
+        void IRemote.UpdateDirectory(string login, string password, string id, string name, string description)
+        {
+            data.UpdateDirectory(login, password, id, name, description);
+        }
+
+        void IRemote.RemoveData(string login, string password, string id)
+        {
+            data.RemoveData(login, password, id);
+        }
+
+        void IRemote.RemoveDirectory(string login, string password, string id)
+        {
+            data.RemoveDirectory(login, password, id);
+        }
+
+        Dictionary<string, string> IRemote.GetItems(string login, string password, string ext)
+        {
+            return converter.Convert(data.GetItems(login, password, ext));
+        }
+
+        /// <summary>
+        /// Запустить сервер
+        /// </summary>
+        /// <param name="name">Имя</param>
+        /// <param name="port">Порт</param>
+        /// <param name="inter">Интерфейс (Обертка)</param>
+        /// <param name="converter">Конвертер</param>
+        public static void StartServer(string name, int port, IDatabaseInterface inter, IHashDictionaryConverter converter)
+        {
+            // Изменение значений свойств канала
+            IDictionary props = new Hashtable(); // таблица свойств
+            props["port"] = port; // порт
+
+            channel = new TcpServerChannel(props, null); // создание канала
+            ChannelServices.RegisterChannel(channel, false); // регистрация канала
+
+            RemotingConfiguration.RegisterWellKnownServiceType(
+                 typeof(Server),
+                 name,                         // будет доступен как 
+                 WellKnownObjectMode.SingleCall); // по одному объекту на вызов
+        }
+
+        public void Stop()
+        {
+            ChannelServices.UnregisterChannel(channel);
+        }
+    }
+}

@@ -569,7 +569,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void SetLockObject(object value)
   {
-    dpl = 0;
+    dpl = null;
     pze(value);
   }
 

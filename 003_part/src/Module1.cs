@@ -354,7 +354,7 @@ internal unsafe partial class Module1
 	internal static ed ajz;
 
 	[FixedAddressValueType]
-	internal static std.locale.facet* aka;
+	internal static nint aka;
 
 	[FixedAddressValueType]
 	internal static _s__RTTIBaseClassDescriptor2 akc;
@@ -588,7 +588,7 @@ internal unsafe partial class Module1
 	internal static _s__RTTIBaseClassDescriptor2 api;
 
 	[FixedAddressValueType]
-	internal static std.locale.facet* apk;
+	internal static nint apk;
 
 	[FixedAddressValueType]
 	internal static _s__RTTICompleteObjectLocator apn;
@@ -1660,7 +1660,7 @@ internal unsafe partial class Module1
 	internal static _s__RTTIBaseClassDescriptor2 cvo;
 
 	[FixedAddressValueType]
-	internal static std.locale.facet* cvq;
+	internal static nint cvq;
 
 	[FixedAddressValueType]
 	internal static YesNoMaybe cvs;
@@ -1681,7 +1681,7 @@ internal unsafe partial class Module1
 	internal static _s__RTTIBaseClassDescriptor2 cwa;
 
 	[FixedAddressValueType]
-	internal static std.locale.facet* cwc;
+	internal static nint cwc;
 
 	[FixedAddressValueType]
 	internal static _s__RTTIBaseClassDescriptor2 cwe;

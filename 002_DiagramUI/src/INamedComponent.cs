@@ -1,0 +1,9 @@
+using System;
+
+namespace DiagramUI{
+	public interface INamedComponent{
+		string Name{
+			get;
+		}
+	}
+}

@@ -1,0 +1,7 @@
+using System;
+
+namespace DiagramUI{
+	public interface IShowForm{
+		void ShowForm();
+	}
+}

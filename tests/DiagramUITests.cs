@@ -8,6 +8,9 @@ using CategoryTheory;
 using DiagramUI;
 using Xunit;
 
+// Forms and the console are shared by the whole process, so the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
 	[Serializable]

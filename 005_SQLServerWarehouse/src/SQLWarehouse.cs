@@ -181,10 +181,11 @@ namespace SQLServerWarehouse
             xa = doc.CreateAttribute("BinaryNodeName");
             xa.Value = name;
             xe.Attributes.Append(xa);
+            xe.SetAttribute("BinaryNodeExtention", ext);
             XmlElement xd = doc.CreateElement("Description");
             xd.InnerText = description;
             xe.AppendChild(xd);
-            parentXml.AppendChild(xe);
+            parentXml.InsertBefore(xe, parentXml["Binary"]);
             return sNewId;
         }
 
@@ -192,12 +193,16 @@ namespace SQLServerWarehouse
         {
             Guid sId = new Guid(Id);
             ad.UpdateBinaryDataName(sId, name, description);
+            dic[sId].SetAttribute("BinaryName", name);
+            dic[sId]["Description"].InnerText = description;
         }
 
         void IDatabaseInterface.UpdateDirectory(string login, string password, object key, string id, string name, string description)
         {
             Guid sId = new Guid(id);
             ad.UpdateBinaryTreeName(sId, name, description);
+            dic[sId].SetAttribute("BinaryNodeName", name);
+            dic[sId]["Description"].InnerText = description;
         }
 
         void IDatabaseInterface.RemoveData(string login, string password, object key, string id)

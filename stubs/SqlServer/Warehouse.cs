@@ -40,7 +40,6 @@ namespace SqlServer
             public Guid Id, ParentId;
             public string Name, Description, Ext;
             public byte[] Data;
-            public int? Length;
         }
 
         private readonly List<Item> folders = new List<Item>();
@@ -70,15 +69,14 @@ namespace SqlServer
                         return Select(documents.Where(i => i.Ext != null && i.Ext.Equals(p["@Ext"] as string, StringComparison.OrdinalIgnoreCase)), i => new object[] { i.Id, i.Name },
                             ("Id", typeof(Guid)), ("Name", typeof(string)));
                     case "InsertBinary":
-                        return Insert(documents, "FK_Binary_BinaryTree", p["@ParentId"], p["@Name"], p["@Description"], p["@Ext"], (byte[])p["@Data"], (int?)p["@Length"]);
+                        return Insert(documents, "FK_Binary_BinaryTree", p["@ParentId"], p["@Name"], p["@Description"], p["@Ext"], (byte[])p["@Data"]);
                     case "InsertBinaryNode":
-                        return Insert(folders, "FK_BinaryTree_BinaryTree", p["@ParentId"], p["@Name"], p["@Description"], p["@Ext"], null, null);
+                        return Insert(folders, "FK_BinaryTree_BinaryTree", p["@ParentId"], p["@Name"], p["@Description"], p["@Ext"], null);
                     case "UpdateBinaryData":
                         Item document = documents.Find(i => i.Id.Equals(p["@Id"]));
                         if (document == null)
                             throw new ServerError(50000, "Unknown document.");
                         document.Data = (byte[])p["@Data"];
-                        document.Length = document.Data?.Length;
                         return new Result { Count = 1 };
                     case "UpdateBinaryDataName":
                         return Rename(documents, p);
@@ -107,11 +105,11 @@ namespace SqlServer
         /// <summary>
         /// Inserts a row with a new id into a table whose ParentId refers to a folder, and gives the id
         /// </summary>
-        private Result Insert(List<Item> table, string constraint, object parentId, object name, object description, object ext, byte[] data, int? length)
+        private Result Insert(List<Item> table, string constraint, object parentId, object name, object description, object ext, byte[] data)
         {
             if (!folders.Any(i => i.Id.Equals(parentId)))
                 throw new ServerError(547, $"The INSERT statement conflicted with the FOREIGN KEY constraint \"{constraint}\".");
-            Item item = new Item { Id = Guid.NewGuid(), ParentId = (Guid)parentId, Name = (string)name, Description = (string)description, Ext = (string)ext, Data = data, Length = length };
+            Item item = new Item { Id = Guid.NewGuid(), ParentId = (Guid)parentId, Name = (string)name, Description = (string)description, Ext = (string)ext, Data = data };
             table.Add(item);
             return new Result { Columns = new[] { ("Id", typeof(Guid)) }, Rows = new List<object[]> { new object[] { item.Id } } };
         }

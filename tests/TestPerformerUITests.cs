@@ -87,6 +87,17 @@ namespace Tests
         }
 
         [Fact]
+        public void DocumentThatFailsHalfLoadedLeavesTheDesktopEmpty()
+        {
+            // The second entry's position is no int, so the document fails after its first label is in.
+            MemoryStream mem = new MemoryStream();
+            new BinaryFormatter().Serialize(mem, new object[] { new object[] { new ObjectContainer("c"), "L", "k", 5, 5 }, new object[] { new ObjectContainer("d"), "M", "k", 5.0, 5.0 } });
+            PanelDesktop desktop = new PanelDesktop();
+            Assert.IsType<InvalidCastException>(new TestPerformerUI().TestBuffer(mem.ToArray(), new SerializationBinder[0], desktop, "dfx", ""));
+            Assert.Empty(desktop.Controls);
+        }
+
+        [Fact]
         public void StopAtFirstErrorWritesOnlyTheFirstFailure()
         {
             Assert.Single(run(true));

@@ -55,13 +55,15 @@ namespace TestCategory.UI
 						show.ShowForm();
 					}
 				}
-				// Reached only when loading and every ShowForm call succeed; a throw skips
-				// DeleteAll, so the panel may still hold that document's controls.
+				// Reached only when loading and every ShowForm call succeed; a throw clears the
+				// panel in the handler below.
 				pan.DeleteAll();
 			}
 			catch(Exception exc)
 			{
-				// Returns instead of rethrowing, so one bad document does not end the loop.
+				// Clears what the document left on the panel, so the next one is not tested on top
+				// of it, and returns instead of rethrowing, so one bad document does not end the loop.
+				pan.DeleteAll();
 				return TestException.GetRoot(exc);
 			}
 			return null;

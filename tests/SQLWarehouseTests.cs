@@ -74,6 +74,7 @@ namespace Tests
             db.RemoveDirectory(null, null, null, sub);
             Assert.Null(Node(sub));
             Assert.ThrowsAny<Exception>(() => Get(inner, out _));
+            Assert.ThrowsAny<Exception>(() => db.UpdateData(null, null, null, inner, "n", "d"));
             Assert.Equal(Open().GetTreeString(null, null, null, null), db.GetTreeString(null, null, null, null));
         }
 

@@ -223,6 +223,8 @@ namespace SQLServerWarehouse
             XmlElement xp = xe.ParentNode as XmlElement;
             xp.RemoveChild(xe);
             dic.Remove(delid);
+            foreach (XmlElement xc in xe.SelectNodes(".//BinaryNode|.//Binary"))
+                dic.Remove(new Guid(xc.GetAttribute(xc.Name + "Id")));
         }
         #endregion
 

@@ -1,4 +1,4 @@
-// Stands in for SQL Server: the warehouse database that 005_SQLServerWarehouse/sql/Warehouse.sql
+// Stands in for SQL Server: the warehouse database that SQLServerWarehouse/sql/Warehouse.sql
 // sets up, its two tables kept in memory and its stored procedures done here in C#.
 using System;
 using System.Collections.Generic;

@@ -30,8 +30,7 @@ internal partial class Module1 {
         bfq = 0;
     }
     internal static unsafe int hta(D3DFaceGL* self, int vertex, int normal) {
-        int result = 0;
-        return result;
+        return 0;
     }
     internal static unsafe void htb(D3DFaceGL* self, void* p) {
         TNT.fw* vertices = (TNT.fw*)p;
@@ -40,12 +39,10 @@ internal partial class Module1 {
         }
     }
     internal static unsafe void* htc(D3DFaceGL* self) {
-        void* result = (void*)((nint)self + 4);
-        return result;
+        return (void*)((nint)self + 4);
     }
     internal static unsafe int htd(D3DFaceGL* self) {
-        int result = 0;
-        return result;
+        return 0;
     }
     internal static unsafe void hth(D3DFaceGL* self, TNT.fw* v) {
         hts((TNT.fw*)((nint)self + 20), v);
@@ -61,8 +58,7 @@ internal partial class Module1 {
         *vah((TNT.fw*)((nint)self + 20), 3) = alpha;
     }
     internal static unsafe int htj(D3DFaceGL* self, TNT.fw* v) {
-        int result = 0;
-        return result;
+        return 0;
     }
     internal static unsafe void htk(D3DFaceGL* self, TNT.fw* v) {
         *(TNT.fw**)((nint)self + 16) = v;
@@ -78,8 +74,7 @@ internal partial class Module1 {
         }
     }
     internal static unsafe uint htn(D3DFaceGL* self) {
-        uint result = (uint)(*(int*)((nint)self + 44));
-        return result;
+        return (uint)(*(int*)((nint)self + 44));
     }
     internal static void hto(int showNumber) {
         bfq = showNumber;
@@ -142,8 +137,7 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe int htt(TNT.fw* self) {
-        int result = *(int*)((nint)self + 8);
-        return result;
+        return *(int*)((nint)self + 8);
     }
     /// <summary>
     /// Frees only when a data pointer is present, then clears it, so a second call or a call on an
@@ -195,8 +189,7 @@ internal partial class Module1 {
     internal static unsafe void iem(D3DGL* self, void* p) {
     }
     internal static unsafe void* ien(D3DGL* self) {
-        void* result = null;
-        return result;
+        return null;
     }
     internal static void iey() {
         bnt = vc_attributes.YesNoMaybe.Yes;
@@ -324,8 +317,7 @@ internal partial class Module1 {
         return colors;
     }
     internal static int getA() {
-        int result = 0;
-        return result;
+        return 0;
     }
     internal static void iza() {
         btm = vc_attributes.YesNoMaybe.Yes;
@@ -364,23 +356,19 @@ internal partial class Module1 {
     internal static unsafe std.dk* jaj(std.dk* self, double* _Right) {
         *(double*)self = *_Right;
         *(double*)((nint)self + 8) = 0d;
-        std.dk* result = self;
-        return result;
+        return self;
     }
     internal static unsafe std.dk* jak(std.dk* self, std.dk* _Right) {
         jax((std.dc*)self, _Right);
-        std.dk* result = self;
-        return result;
+        return self;
     }
     internal static unsafe std.dk* jal(std.dk* self, std.dk* _Right) {
         jay((std.dc*)self, _Right);
-        std.dk* result = self;
-        return result;
+        return self;
     }
     internal static unsafe std.dk* jam(std.dk* self, std.dk* _Right) {
         jaz((std.dc*)self, _Right);
-        std.dk* result = self;
-        return result;
+        return self;
     }
     internal static void jan() {
         bto = 32;
@@ -421,24 +409,19 @@ internal partial class Module1 {
         hts((TNT.fw*)((nint)self + 4), x);
     }
     internal static unsafe TNT.ij* jjz(EuclideanTransform* self) {
-        TNT.ij* result = (TNT.ij*)((nint)self + 16);
-        return result;
+        return (TNT.ij*)((nint)self + 16);
     }
     internal static unsafe TNT.fw* jka(EuclideanTransform* self) {
-        TNT.fw* result = (TNT.fw*)((nint)self + 4);
-        return result;
+        return (TNT.fw*)((nint)self + 4);
     }
     internal static unsafe TNT.fw* jkb(EuclideanTransform* self) {
-        TNT.fw* result = (TNT.fw*)((nint)self + 72);
-        return result;
+        return (TNT.fw*)((nint)self + 72);
     }
     internal static unsafe TNT.fw* jkc(EuclideanTransform* self) {
-        TNT.fw* result = (TNT.fw*)((nint)self + 84);
-        return result;
+        return (TNT.fw*)((nint)self + 84);
     }
     internal static unsafe int jkf(EuclideanTransform* self) {
-        int result = 3;
-        return result;
+        return 3;
     }
     /// <summary>
     /// Adds re² + im² for each element before the square root. An empty vector gives 0.
@@ -448,8 +431,7 @@ internal partial class Module1 {
         for (int i = 0; i < jlc(x); i++) {
             sum = sum + (gcz((std.dc*)jle(x, i)) * gcz((std.dc*)jle(x, i)) + gda((std.dc*)jle(x, i)) * gda((std.dc*)jle(x, i)));
         }
-        double result = sqrt(sum);
-        return result;
+        return sqrt(sum);
     }
     /// <summary>
     /// An empty vector gives 0. Very large components can overflow the sum to infinity before the
@@ -460,8 +442,7 @@ internal partial class Module1 {
         for (int i = 0; i < htt(x); i++) {
             sum = sum + *htu(x, i) * *htu(x, i);
         }
-        double result = sqrt(sum);
-        return result;
+        return sqrt(sum);
     }
     /// <summary>
     /// Returns acos of the dot product over the product of both lengths, in radians. For example,
@@ -539,16 +520,13 @@ internal partial class Module1 {
         return self;
     }
     internal static unsafe int jlc(TNT.ik* self) {
-        int result = *(int*)((nint)self + 8);
-        return result;
+        return *(int*)((nint)self + 8);
     }
     internal static unsafe double jli(TNT.fw* A, TNT.fw* B) {
-        double result = jly(A, B);
-        return result;
+        return jly(A, B);
     }
     internal static unsafe int jlk(TNT.fw* self) {
-        int result = *(int*)((nint)self + 8);
-        return result;
+        return *(int*)((nint)self + 8);
     }
     internal static unsafe void jlo(TNT.ij* self) {
         if (*(int*)((nint)self + 12) != 0) {
@@ -571,12 +549,10 @@ internal partial class Module1 {
         return self;
     }
     internal static unsafe int jlp(TNT.ij* self) {
-        int result = *(int*)self;
-        return result;
+        return *(int*)self;
     }
     internal static unsafe int jlq(TNT.ij* self) {
-        int result = *(int*)((nint)self + 4);
-        return result;
+        return *(int*)((nint)self + 4);
     }
     internal static unsafe void jlw(TNT.ik* self) {
         if (*(int*)self != 0) {
@@ -586,8 +562,7 @@ internal partial class Module1 {
         }
     }
     internal static unsafe int jma(TNT.ik* self) {
-        int result = *(int*)((nint)self + 8);
-        return result;
+        return *(int*)((nint)self + 8);
     }
     internal static void jmo() {
         bxp = vc_attributes.YesNoMaybe.Yes;
@@ -619,8 +594,7 @@ internal partial class Module1 {
         return self;
     }
     internal static unsafe std._Container_base_secure* jmx(std._Iterator_base* self) {
-        std._Container_base_secure* container = *(std._Container_base_secure**)self;
-        return container;
+        return *(std._Container_base_secure**)self;
     }
     /// <summary>
     /// True exactly when the iterator is attached to a container, meaning its first field is
@@ -634,8 +608,7 @@ internal partial class Module1 {
         } else {
             hasContainer = 0;
         }
-        bool result = hasContainer != 0;
-        return result;
+        return hasContainer != 0;
     }
     internal static void jnx() {
         bxe = double.PositiveInfinity;
@@ -770,8 +743,7 @@ internal partial class Module1 {
     /// 10 elements.
     /// </summary>
     internal static unsafe uint jxl(std.ju* self) {
-        uint result = (uint)(*(int*)((nint)self + 12) - *(int*)((nint)self + 8) >> 2);
-        return result;
+        return (uint)(*(int*)((nint)self + 12) - *(int*)((nint)self + 8) >> 2);
     }
     internal static unsafe void jxq(std.jx* self) {
         jyb((std.jy*)self);
@@ -791,8 +763,7 @@ internal partial class Module1 {
         } else {
             capacity = *(int*)((nint)self + 16) - *(int*)((nint)self + 8) >> 2;
         }
-        uint result = (uint)capacity;
-        return result;
+        return (uint)capacity;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool jxv(std.ju* self, uint _Capacity) {
@@ -836,8 +807,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe VisibleObject*** jxy(std.ju* self, VisibleObject*** _Ptr, uint _Count, VisibleObject*** _Val) {
         jyq(_Ptr, _Count, _Val, (std.jv*)((nint)self + 4));
-        VisibleObject*** end = (VisibleObject***)((nint)_Ptr + (int)(_Count * 4u));
-        return end;
+        return (VisibleObject***)((nint)_Ptr + (int)(_Count * 4u));
     }
     internal static unsafe void jyb(std.jy* self) {
         fvj((std._Container_base_secure*)self);
@@ -855,12 +825,10 @@ internal partial class Module1 {
     }
     internal static unsafe std.jq* jyd(std.jq* self, int _Off) {
         jyk((std.jr*)self, _Off);
-        std.jq* result = self;
-        return result;
+        return self;
     }
     internal static unsafe uint jye(std.ju* self) {
-        uint result = jym((std.jv*)((nint)self + 4));
-        return result;
+        return jym((std.jv*)((nint)self + 4));
     }
     internal static unsafe std.jy* jyh(std.jy* self, std.jv* allocator) {
         fvi((std._Container_base_secure*)self);
@@ -870,8 +838,7 @@ internal partial class Module1 {
         delete((void*)_Ptr);
     }
     internal static unsafe VisibleObject*** jyj(std.jv* self, uint _Count) {
-        VisibleObject*** result = jyu(_Count, 0);
-        return result;
+        return jyu(_Count, 0);
     }
     /// <summary>
     /// Gives the distance in elements, not bytes, between two iterators. Both must refer to the
@@ -879,8 +846,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe int jyl(std.jr* self, std.jr* _Right) {
         jyn(self, _Right);
-        int result = *(int*)((nint)self + 8) - *(int*)((nint)_Right + 8) >> 2;
-        return result;
+        return *(int*)((nint)self + 8) - *(int*)((nint)_Right + 8) >> 2;
     }
     internal static unsafe std.js* jwy(std.js* self) {
         jxa((std.jt*)self);
@@ -902,12 +868,10 @@ internal partial class Module1 {
         } else {
             count = 1u;
         }
-        uint result = count;
-        return result;
+        return count;
     }
     internal static unsafe VisibleObject*** jyr(std.ju* self, VisibleObject*** _First, VisibleObject*** _Last, VisibleObject*** _Ptr) {
-        VisibleObject*** result = jza(_First, _Last, _Ptr, (std.jv*)((nint)self + 4));
-        return result;
+        return jza(_First, _Last, _Ptr, (std.jv*)((nint)self + 4));
     }
     internal static unsafe VisibleObject*** jyv(VisibleObject**** _It) {
         VisibleObject*** result;
@@ -916,12 +880,10 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe std.random_access_iterator_tag* jyw(std.random_access_iterator_tag* self, VisibleObject**** first, VisibleObject**** last) {
-        std.random_access_iterator_tag* result = self;
-        return result;
+        return self;
     }
     internal static unsafe std._Scalar_ptr_iterator_tag jyx(VisibleObject**** first, VisibleObject**** last) {
-        std._Scalar_ptr_iterator_tag tag = default(std._Scalar_ptr_iterator_tag);
-        return tag;
+        return default(std._Scalar_ptr_iterator_tag);
     }
     internal static unsafe void jyp(VisibleObject*** _First, VisibleObject*** _Last, std.jv* _Al, std._Scalar_ptr_iterator_tag pointerTag) {
     }
@@ -929,20 +891,16 @@ internal partial class Module1 {
         jzg(_First, _Count, _Val);
     }
     internal static unsafe std._Undefined_move_tag jzc(VisibleObject**** iterator) {
-        std._Undefined_move_tag tag = default(std._Undefined_move_tag);
-        return tag;
+        return default(std._Undefined_move_tag);
     }
     internal static unsafe VisibleObject*** jyv(VisibleObject**** _It, std._Unchanged_checked_iterator_base_type_tag baseTypeTag) {
-        VisibleObject*** result = *_It;
-        return result;
+        return *_It;
     }
     internal static unsafe VisibleObject*** jzh(VisibleObject*** _First, VisibleObject*** _Last, VisibleObject*** _Dest, std.jv* _Al, std._Undefined_move_tag moveTag, std._Range_checked_iterator_tag checkedTag) {
-        VisibleObject*** result = jzm(_First, _Last, _Dest, _Al);
-        return result;
+        return jzm(_First, _Last, _Dest, _Al);
     }
     internal static unsafe std.random_access_iterator_tag* jzj(std.random_access_iterator_tag* self, VisibleObject**** iterator) {
-        std.random_access_iterator_tag* result = self;
-        return result;
+        return self;
     }
     /// <summary>
     /// Copies the same 4-byte value into each of `_Count` consecutive slots. A count of 0 writes

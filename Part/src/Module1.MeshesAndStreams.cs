@@ -251,8 +251,7 @@ internal partial class Module1
 
 	internal unsafe static void* mjo(MeshBuilderGL* builder)
 	{
-		void* result = null;
-		return result;
+		return null;
 	}
 
 	internal unsafe static void mjp(MeshBuilderGL* builder, IMeshBuilder* mb)
@@ -269,26 +268,22 @@ internal partial class Module1
 
 	internal unsafe static int mjt(MeshBuilderGL* builder, ID3DFrame* frame)
 	{
-		int result = 0;
-		return result;
+		return 0;
 	}
 
 	internal unsafe static int mju(MeshBuilderGL* builder, double x, double y, double z)
 	{
-		int result = 0;
-		return result;
+		return 0;
 	}
 
 	internal unsafe static int mjv(MeshBuilderGL* builder, double x, double y, double z)
 	{
-		int result = 0;
-		return result;
+		return 0;
 	}
 
 	internal unsafe static int mjx(MeshBuilderGL* builder, ID3DFaceArray** faces)
 	{
-		int result = 0;
-		return result;
+		return 0;
 	}
 
 	internal unsafe static void mjy(MeshBuilderGL* builder)
@@ -318,8 +313,7 @@ internal partial class Module1
 		// This applies the same 4-byte shift to the self pointer, then reads the frame pointer at
 		// offset 28. mkb writes offset 28 with no shift, so the two must be called with pointers
 		// of different bases.
-		EuclideanTransform* result = *(EuclideanTransform**)((byte*)self - 4 + 28);
-		return result;
+		return *(EuclideanTransform**)((byte*)self - 4 + 28);
 	}
 
 	internal unsafe static void mkb(MeshBuilderGL* self, EuclideanTransform* Frame)
@@ -332,8 +326,7 @@ internal partial class Module1
 		// Element count of the pointer array: (end - begin) in bytes shifted right by 2, since
 		// each element is a 4-byte pointer. With begin at 0x1000 and end at 0x1010 this gives 4
 		// faces.
-		uint result = (uint)(*(int*)((byte*)self + 12) - *(int*)((byte*)self + 8) >> 2);
-		return result;
+		return (uint)(*(int*)((byte*)self + 12) - *(int*)((byte*)self + 8) >> 2);
 	}
 
 	internal unsafe static void mkh(std.ma* self)
@@ -528,15 +521,13 @@ internal partial class Module1
 	internal unsafe static uint mlk(std.ly* self)
 	{
 		uint num = checked((uint)1073741823L);
-		uint num2 = ((1u >= num) ? 1u : num);
-		return num2;
+		return ((1u >= num) ? 1u : num);
 	}
 
 	internal unsafe static std.mc* mll(std.mc* self, int _Off)
 	{
 		mln((std.md*)self, _Off);
-		std.mc* result = self;
-		return result;
+		return self;
 	}
 
 	internal unsafe static std.me* mkl(std.me* self)
@@ -689,14 +680,12 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool mnq()
 	{
-		bool result = uxv();
-		return result;
+		return uxv();
 	}
 
 	internal unsafe static sbyte* fva(sbyte* _First, uint _Count, sbyte _Ch)
 	{
-		sbyte* result = (sbyte*)memset((void*)_First, _Ch, _Count);
-		return result;
+		return (sbyte*)memset((void*)_First, _Ch, _Count);
 	}
 
 	internal unsafe static int mns(int* _Meta)
@@ -720,8 +709,7 @@ internal partial class Module1
 
 	internal unsafe static lconv* mos(std._Locinfo* self)
 	{
-		lconv* result = localeconv();
-		return result;
+		return localeconv();
 	}
 
 	internal unsafe static std.locale.id* mov(std.locale.id* self, uint _Val)
@@ -779,8 +767,7 @@ internal partial class Module1
 
 	internal unsafe static void* moy(uint _Size, std._DebugHeapTag_t* _Tag, sbyte* _File, int _Line)
 	{
-		void* result = @new(_Size, _Tag, _File, _Line);
-		return result;
+		return @new(_Size, _Tag, _File, _Line);
 	}
 
 	internal unsafe static void fxz(void* _Ptr, std._DebugHeapTag_t* tag, sbyte* file, int line)
@@ -917,15 +904,13 @@ internal partial class Module1
 
 	internal unsafe static std.cw* mqm(std.cv* self)
 	{
-		std.cw* result = *(std.cw**)((byte*)self + 40);
-		return result;
+		return *(std.cw**)((byte*)self + 40);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool mqo(std.cm.sentry* self)
 	{
-		bool result = *((byte*)self + 4) != 0;
-		return result;
+		return *((byte*)self + 4) != 0;
 	}
 
 	internal unsafe static void mqs(std.cv* self, int _State, [MarshalAs(UnmanagedType.U1)] bool _Reraise)
@@ -943,14 +928,12 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool mrc(std.cu.sentry* self)
 	{
-		bool result = *((byte*)self + 4) != 0;
-		return result;
+		return *((byte*)self + 4) != 0;
 	}
 
 	internal unsafe static std.cu* mre(std.cv* self)
 	{
-		std.cu* result = *(std.cu**)((byte*)self + 44);
-		return result;
+		return *(std.cu**)((byte*)self + 44);
 	}
 
 	internal unsafe static void mrf(std.cw* self)
@@ -998,14 +981,12 @@ internal partial class Module1
 
 	internal unsafe static int nag(MultiVertex* self)
 	{
-		int result = *(int*)((byte*)self + 100);
-		return result;
+		return *(int*)((byte*)self + 100);
 	}
 
 	internal unsafe static double naj(MultiVertex* self)
 	{
-		double result = *(double*)((byte*)self + 128);
-		return result;
+		return *(double*)((byte*)self + 128);
 	}
 
 	internal unsafe static void nan(MultiVertex* v)
@@ -1019,8 +1000,7 @@ internal partial class Module1
 
 	internal unsafe static double nay(MultiVertex* self)
 	{
-		double result = *(double*)((byte*)self + 136);
-		return result;
+		return *(double*)((byte*)self + 136);
 	}
 
 	/// <summary>
@@ -1053,14 +1033,12 @@ internal partial class Module1
 
 	internal unsafe static uint nbu(std.oe* self)
 	{
-		uint result = (uint)(*(int*)((byte*)self + 12) - *(int*)((byte*)self + 8) >> 2);
-		return result;
+		return (uint)(*(int*)((byte*)self + 12) - *(int*)((byte*)self + 8) >> 2);
 	}
 
 	internal unsafe static uint nby(std.og* self)
 	{
-		uint result = (uint)(*(int*)((byte*)self + 12) - *(int*)((byte*)self + 8) >> 2);
-		return result;
+		return (uint)(*(int*)((byte*)self + 12) - *(int*)((byte*)self + 8) >> 2);
 	}
 
 	internal unsafe static void ncd(std.oh* self)
@@ -1140,8 +1118,7 @@ internal partial class Module1
 
 	internal unsafe static sbyte ncs(std.cv* self)
 	{
-		sbyte result = *(sbyte*)((int)self + 48);
-		return result;
+		return *(sbyte*)((int)self + 48);
 	}
 
 	internal unsafe static std.da* geo(std.da* self, int _State, long _Fileposition)
@@ -1154,22 +1131,19 @@ internal partial class Module1
 
 	internal unsafe static int ndb(std.da* self)
 	{
-		int result = *(int*)((byte*)self + 16);
-		return result;
+		return *(int*)((byte*)self + 16);
 	}
 
 	internal unsafe static long ndc(std.da* self)
 	{
-		long result = *(long*)((byte*)self + 8);
-		return result;
+		return *(long*)((byte*)self + 8);
 	}
 
 	internal unsafe static int ndd(std.da* self)
 	{
 		// Adds the 32-bit offset at offset 0 to the low 32 bits of the 64-bit file position; any
 		// high bits are dropped.
-		int result = *(int*)self + unchecked((int)(*(long*)((byte*)self + 8)));
-		return result;
+		return *(int*)self + unchecked((int)(*(long*)((byte*)self + 8)));
 	}
 
 	/// <summary>
@@ -1326,8 +1300,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool ndy(std.ms* self)
 	{
-		bool result = *(byte*)self != 0;
-		return result;
+		return *(byte*)self != 0;
 	}
 
 	internal unsafe static std.mt* nec(std.mt* self, std.cw* _Sb)

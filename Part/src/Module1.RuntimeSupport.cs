@@ -183,8 +183,7 @@ internal partial class Module1
 
   internal static unsafe std._Scalar_ptr_iterator_tag GetIteratorCategory(std.oo* a, Vertex*** b)
   {
-    std._Scalar_ptr_iterator_tag tag = default(std._Scalar_ptr_iterator_tag);
-    return tag;
+    return default(std._Scalar_ptr_iterator_tag);
   }
 
   internal static unsafe std.random_access_iterator_tag* GetRandomAccessTag(std.random_access_iterator_tag* a, std.oo* b)
@@ -1255,8 +1254,7 @@ internal partial class Module1
 
   internal static unsafe short _Getwctype(ushort _Ch, _Ctypevec* _Ctype)
   {
-    short a = _Getwctype((char)_Ch, _Ctype);
-    return a;
+    return _Getwctype((char)_Ch, _Ctype);
   }
 
   internal static unsafe ushort* _Getwctypes(ushort* _First, ushort* _Last, short* _Dest, _Ctypevec* _Ctype)
@@ -1301,8 +1299,7 @@ internal partial class Module1
 
   internal static unsafe ushort _Towlower(ushort _Ch, _Ctypevec* _Ctype)
   {
-    ushort a = _Towlower((char)_Ch, _Ctype);
-    return a;
+    return _Towlower((char)_Ch, _Ctype);
   }
 
   internal static void InitYes14()

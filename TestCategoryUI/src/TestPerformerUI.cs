@@ -13,7 +13,6 @@ namespace TestCategory.UI
 			foreach(object id in tabla.Keys)
 			{
 				string extfile=ext+"";
-				object id_true=id;
 				byte[] buffer=data.GetData(id+"",ref extfile);
 				object iobj=tabla[id];
 				if(iobj is object[])
@@ -27,7 +26,7 @@ namespace TestCategory.UI
 				{
 					// Reports the display name with the original key, so a failing document can be
 					// found by id.
-					TestException exc=new TestException(nom,id_true,ex);
+					TestException exc=new TestException(nom,id,ex);
 					write(exc);
 					if(StopAtFirstError)
 					{

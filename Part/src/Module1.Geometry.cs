@@ -32,69 +32,69 @@ internal partial class Module1 {
     internal static unsafe int hta(D3DFaceGL* self, int vertex, int normal) {
         return 0;
     }
-    internal static unsafe void htb(D3DFaceGL* self, void* p) {
+    internal static unsafe void FaceSetVertices(D3DFaceGL* self, void* p) {
         TNT.fw* vertices = (TNT.fw*)p;
         for (int i = 0; i < 3; i++) {
             *(int*)((nint)self + 4 + i * 4) = (int)((nint)vertices + i * 12);
         }
     }
-    internal static unsafe void* htc(D3DFaceGL* self) {
+    internal static unsafe void* FaceVertices(D3DFaceGL* self) {
         return (void*)((nint)self + 4);
     }
     internal static unsafe int htd(D3DFaceGL* self) {
         return 0;
     }
-    internal static unsafe void hth(D3DFaceGL* self, TNT.fw* v) {
-        hts((TNT.fw*)((nint)self + 20), v);
+    internal static unsafe void FaceSetColour(D3DFaceGL* self, TNT.fw* v) {
+        VectorAssign((TNT.fw*)((nint)self + 20), v);
     }
     /// <summary>
     /// The components are stored red, green, blue, alpha, even though alpha is the first parameter.
     /// The colour vector at offset 20 must already hold at least four entries.
     /// </summary>
-    internal static unsafe void hti(D3DFaceGL* self, double alpha, double red, double green, double blue) {
-        *vah((TNT.fw*)((nint)self + 20), 0) = red;
-        *vah((TNT.fw*)((nint)self + 20), 1) = green;
-        *vah((TNT.fw*)((nint)self + 20), 2) = blue;
-        *vah((TNT.fw*)((nint)self + 20), 3) = alpha;
+    internal static unsafe void FaceSetColour(D3DFaceGL* self, double alpha, double red, double green, double blue) {
+        *VectorAt((TNT.fw*)((nint)self + 20), 0) = red;
+        *VectorAt((TNT.fw*)((nint)self + 20), 1) = green;
+        *VectorAt((TNT.fw*)((nint)self + 20), 2) = blue;
+        *VectorAt((TNT.fw*)((nint)self + 20), 3) = alpha;
     }
     internal static unsafe int htj(D3DFaceGL* self, TNT.fw* v) {
         return 0;
     }
-    internal static unsafe void htk(D3DFaceGL* self, TNT.fw* v) {
+    internal static unsafe void FaceSetNormal(D3DFaceGL* self, TNT.fw* v) {
         *(TNT.fw**)((nint)self + 16) = v;
     }
     /// <summary>
     /// Keeps the full number at offset 44 and splits it into three 7-bit fields at offsets 32, 36
     /// and 40. For example, 300 gives 44, 2 and 0. Bits above 21 survive only in the full value.
     /// </summary>
-    internal static unsafe void htm(D3DFaceGL* self, uint number) {
+    internal static unsafe void FaceSetNumber(D3DFaceGL* self, uint number) {
         *(int*)((nint)self + 44) = (int)number;
         for (int i = 0; i < 3; i++) {
             *(int*)((nint)self + 32 + i * 4) = (int)(number >> i * 7 & 127u);
         }
     }
-    internal static unsafe uint htn(D3DFaceGL* self) {
+    internal static unsafe uint FaceNumber(D3DFaceGL* self) {
         return (uint)(*(int*)((nint)self + 44));
     }
-    internal static void hto(int showNumber) {
+    internal static void FaceSetShowNumbers(int showNumber) {
         bfq = showNumber;
     }
-    internal static unsafe void htp(TNT.fw* self) {
-        htx(self);
+    internal static unsafe void VectorDestructor(TNT.fw* self) {
+        VectorDestroy(self);
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe TNT.fw* htq(TNT.fw* self, TNT.fw* A) {
+    internal static unsafe TNT.fw* VectorConstructor(TNT.fw* self, TNT.fw* A) {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
-        htv(self, *(int*)((nint)A + 8));
-        htw(self, *(int*)A);
+        VectorInitialize(self, *(int*)((nint)A + 8));
+        VectorCopy(self, *(int*)A);
         return self;
     }
     /// <summary>
     /// Builds an empty vector: null data and a size of 0.
     /// </summary>
-    internal static unsafe TNT.fw* htq(TNT.fw* self) {
+    internal static unsafe TNT.fw* VectorConstructor(TNT.fw* self) {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
@@ -104,13 +104,13 @@ internal partial class Module1 {
     /// Storage is replaced only when the size changes, and then the old contents are discarded
     /// rather than kept.
     /// </summary>
-    internal static unsafe TNT.fw* htr(TNT.fw* self, int N) {
+    internal static unsafe TNT.fw* VectorNewSize(TNT.fw* self, int N) {
         TNT.fw* result;
         if (*(int*)((nint)self + 8) == N) {
             result = self;
         } else {
-            htx(self);
-            htv(self, N);
+            VectorDestroy(self);
+            VectorInitialize(self, N);
             result = self;
         }
         return result;
@@ -120,30 +120,30 @@ internal partial class Module1 {
     /// sizes match, the existing storage is reused. Otherwise the old storage is freed before a new
     /// block of the source size is allocated and filled.
     /// </summary>
-    internal static unsafe TNT.fw* hts(TNT.fw* self, TNT.fw* A) {
+    internal static unsafe TNT.fw* VectorAssign(TNT.fw* self, TNT.fw* A) {
         TNT.fw* result;
         if (*(int*)self == *(int*)A) {
             result = self;
         } else {
             if (*(int*)((nint)self + 8) == *(int*)((nint)A + 8)) {
-                htw(self, *(int*)A);
+                VectorCopy(self, *(int*)A);
             } else {
-                htx(self);
-                htv(self, *(int*)((nint)A + 8));
-                htw(self, *(int*)A);
+                VectorDestroy(self);
+                VectorInitialize(self, *(int*)((nint)A + 8));
+                VectorCopy(self, *(int*)A);
             }
             result = self;
         }
         return result;
     }
-    internal static unsafe int htt(TNT.fw* self) {
+    internal static unsafe int VectorSize(TNT.fw* self) {
         return *(int*)((nint)self + 8);
     }
     /// <summary>
     /// Frees only when a data pointer is present, then clears it, so a second call or a call on an
     /// empty vector does nothing.
     /// </summary>
-    internal static unsafe void htx(TNT.fw* self) {
+    internal static unsafe void VectorDestroy(TNT.fw* self) {
         if (*(int*)self != 0) {
             qdt(*(int*)self);
             *(int*)self = 0;
@@ -405,13 +405,13 @@ internal partial class Module1 {
     internal static unsafe void jbb() {
         aka = 0;
     }
-    internal static unsafe void jjo(EuclideanTransform* self, TNT.fw* x) {
-        hts((TNT.fw*)((nint)self + 4), x);
+    internal static unsafe void TransformSetTranslation(EuclideanTransform* self, TNT.fw* x) {
+        VectorAssign((TNT.fw*)((nint)self + 4), x);
     }
-    internal static unsafe TNT.ij* jjz(EuclideanTransform* self) {
+    internal static unsafe TNT.ij* TransformRotation(EuclideanTransform* self) {
         return (TNT.ij*)((nint)self + 16);
     }
-    internal static unsafe TNT.fw* jka(EuclideanTransform* self) {
+    internal static unsafe TNT.fw* TransformTranslation(EuclideanTransform* self) {
         return (TNT.fw*)((nint)self + 4);
     }
     internal static unsafe TNT.fw* jkb(EuclideanTransform* self) {
@@ -428,8 +428,8 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe double norm(TNT.ik* x) {
         double sum = 0d;
-        for (int i = 0; i < jlc(x); i++) {
-            sum = sum + (gcz((std.dc*)jle(x, i)) * gcz((std.dc*)jle(x, i)) + gda((std.dc*)jle(x, i)) * gda((std.dc*)jle(x, i)));
+        for (int i = 0; i < VectorSize(x); i++) {
+            sum = sum + (gcz((std.dc*)VectorAt(x, i)) * gcz((std.dc*)VectorAt(x, i)) + gda((std.dc*)VectorAt(x, i)) * gda((std.dc*)VectorAt(x, i)));
         }
         return sqrt(sum);
     }
@@ -439,8 +439,8 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe double norm(TNT.fw* x) {
         double sum = 0d;
-        for (int i = 0; i < htt(x); i++) {
-            sum = sum + *htu(x, i) * *htu(x, i);
+        for (int i = 0; i < VectorSize(x); i++) {
+            sum = sum + *VectorAt(x, i) * *VectorAt(x, i);
         }
         return sqrt(sum);
     }
@@ -450,85 +450,85 @@ internal partial class Module1 {
     /// Rounding can push the ratio slightly past ±1, which also gives NaN.
     /// </summary>
     internal static unsafe double Angle(TNT.fw* x, TNT.fw* y) {
-        double lengths = jli(x, x) * jli(y, y);
+        double lengths = DotProduct(x, x) * DotProduct(y, y);
         lengths = sqrt(lengths);
         double angle;
-        double dot = jli(x, y);
+        double dot = DotProduct(x, y);
         angle = acos(dot / lengths);
         return angle;
     }
     /// <summary>
     /// Allocates `N` elements and fills every one with `*value`.
     /// </summary>
-    internal static unsafe TNT.fw* htq(TNT.fw* self, int N, double* value) {
+    internal static unsafe TNT.fw* VectorConstructor(TNT.fw* self, int N, double* value) {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
-        htv(self, N);
-        jlj(self, value);
+        VectorInitialize(self, N);
+        VectorSet(self, value);
         return self;
     }
-    internal static unsafe TNT.ij* jkp(TNT.ij* self, int M, int N, double* value) {
-        jll(self, M, N);
-        jln(self, value);
+    internal static unsafe TNT.ij* MatrixConstructor(TNT.ij* self, int M, int N, double* value) {
+        MatrixInitialize(self, M, N);
+        MatrixSet(self, value);
         return self;
     }
-    internal static unsafe void jkq(TNT.ij* self) {
-        jlo(self);
+    internal static unsafe void MatrixDestructor(TNT.ij* self) {
+        MatrixDestroy(self);
     }
     /// <summary>
     /// Same rule as the vector copy: a shared data pointer means no work, equal dimensions reuse
     /// the storage, and anything else rebuilds it at the source shape.
     /// </summary>
-    internal static unsafe TNT.ij* jkr(TNT.ij* self, TNT.ij* A) {
+    internal static unsafe TNT.ij* MatrixAssign(TNT.ij* self, TNT.ij* A) {
         TNT.ij* result;
         if (*(int*)((nint)self + 12) == *(int*)((nint)A + 12)) {
             result = self;
         } else {
             if (*(int*)self == *(int*)A && *(int*)((nint)self + 4) == *(int*)((nint)A + 4)) {
-                jlm(self, *(int*)((nint)A + 12));
+                MatrixCopy(self, *(int*)((nint)A + 12));
             } else {
-                jlo(self);
-                jll(self, *(int*)A, *(int*)((nint)A + 4));
-                jlm(self, *(int*)((nint)A + 12));
+                MatrixDestroy(self);
+                MatrixInitialize(self, *(int*)A, *(int*)((nint)A + 4));
+                MatrixCopy(self, *(int*)((nint)A + 12));
             }
             result = self;
         }
         return result;
     }
-    internal static unsafe void jla(TNT.ik* self) {
-        jlw(self);
+    internal static unsafe void VectorDestructor(TNT.ik* self) {
+        VectorDestroy(self);
     }
     /// <summary>
     /// Same as the real vector constructor: `N` elements, each set to `*value`.
     /// </summary>
-    internal static unsafe TNT.ik* jlb(TNT.ik* self, int N, std.dk* value) {
+    internal static unsafe TNT.ik* VectorConstructor(TNT.ik* self, int N, std.dk* value) {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
-        jlt(self, N);
-        jlv(self, value);
+        VectorInitialize(self, N);
+        VectorSet(self, value);
         return self;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe TNT.ik* jlb(TNT.ik* self, TNT.ik* A) {
+    internal static unsafe TNT.ik* VectorConstructor(TNT.ik* self, TNT.ik* A) {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
-        jlt(self, *(int*)((nint)A + 8));
-        jlu(self, *(int*)A);
+        VectorInitialize(self, *(int*)((nint)A + 8));
+        VectorCopy(self, *(int*)A);
         return self;
     }
-    internal static unsafe int jlc(TNT.ik* self) {
+    internal static unsafe int VectorSize(TNT.ik* self) {
         return *(int*)((nint)self + 8);
     }
-    internal static unsafe double jli(TNT.fw* A, TNT.fw* B) {
-        return jly(A, B);
+    internal static unsafe double DotProduct(TNT.fw* A, TNT.fw* B) {
+        return SumOfProducts(A, B);
     }
-    internal static unsafe int jlk(TNT.fw* self) {
+    internal static unsafe int VectorDim(TNT.fw* self) {
         return *(int*)((nint)self + 8);
     }
-    internal static unsafe void jlo(TNT.ij* self) {
+    internal static unsafe void MatrixDestroy(TNT.ij* self) {
         if (*(int*)((nint)self + 12) != 0) {
             if (*(int*)((nint)self + 12) != 0) {
                 qdt(*(int*)((nint)self + 12));
@@ -543,25 +543,25 @@ internal partial class Module1 {
         }
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe TNT.ij* jkp(TNT.ij* self, TNT.ij* A) {
-        jll(self, *(int*)A, *(int*)((nint)A + 4));
-        jlm(self, *(int*)((nint)A + 12));
+    internal static unsafe TNT.ij* MatrixConstructor(TNT.ij* self, TNT.ij* A) {
+        MatrixInitialize(self, *(int*)A, *(int*)((nint)A + 4));
+        MatrixCopy(self, *(int*)((nint)A + 12));
         return self;
     }
-    internal static unsafe int jlp(TNT.ij* self) {
+    internal static unsafe int MatrixNumRows(TNT.ij* self) {
         return *(int*)self;
     }
-    internal static unsafe int jlq(TNT.ij* self) {
+    internal static unsafe int MatrixNumCols(TNT.ij* self) {
         return *(int*)((nint)self + 4);
     }
-    internal static unsafe void jlw(TNT.ik* self) {
+    internal static unsafe void VectorDestroy(TNT.ik* self) {
         if (*(int*)self != 0) {
             qdt(*(int*)self);
             *(int*)self = 0;
             *(int*)((nint)self + 4) = 0;
         }
     }
-    internal static unsafe int jma(TNT.ik* self) {
+    internal static unsafe int VectorDim(TNT.ik* self) {
         return *(int*)((nint)self + 8);
     }
     internal static void jmo() {

@@ -35,72 +35,69 @@ internal unsafe partial class Module1 {
         return x < 0d ? -x : x;
     }
     // TNT vectors: data at 0, data - 1 element (for 1-based access) at 4, size at 8.
-    internal static unsafe void htv(TNT.fw* self, int N) {
+    internal static unsafe void VectorInitialize(TNT.fw* self, int N) {
         *(int*)self = (int)rgw((uint)(N * 8));
         *(int*)((nint)self + 4) = *(int*)self - 8;
         *(int*)((nint)self + 8) = N;
     }
-    internal static unsafe void htw(TNT.fw* self, double* v) {
-        for (int i = 0; i < htt(self); i++) {
-            *htu(self, i) = v[i];
+    internal static unsafe void VectorCopy(TNT.fw* self, double* v) {
+        for (int i = 0; i < VectorSize(self); i++) {
+            *VectorAt(self, i) = v[i];
         }
     }
-    internal static unsafe void htw(TNT.fw* self, int v) {
-        htw(self, (double*)v);
+    internal static unsafe void VectorCopy(TNT.fw* self, int v) {
+        VectorCopy(self, (double*)v);
     }
-    internal static unsafe void jlj(TNT.fw* self, double* value) {
-        for (int i = 0; i < htt(self); i++) {
-            *htu(self, i) = *value;
+    internal static unsafe void VectorSet(TNT.fw* self, double* value) {
+        for (int i = 0; i < VectorSize(self); i++) {
+            *VectorAt(self, i) = *value;
         }
     }
-    internal static unsafe double* htu(TNT.fw* self, int i) {
+    internal static unsafe double* VectorAt(TNT.fw* self, int i) {
         return (double*)(*(int*)self + i * 8);
     }
-    internal static unsafe double* vah(TNT.fw* self, int i) {
-        return (double*)(*(int*)self + i * 8);
-    }
-    internal static unsafe double* vaj(TNT.fw* self, int i) {
+    internal static unsafe double* VectorElement(TNT.fw* self, int i) {
         return (double*)(*(int*)((nint)self + 4) + i * 8);
     }
-    internal static unsafe double jly(TNT.fw* A, TNT.fw* B) {
+    internal static unsafe double SumOfProducts(TNT.fw* A, TNT.fw* B) {
         double sum = 0d;
-        for (int i = 0; i < htt(A); i++) {
-            sum = sum + *htu(A, i) * *htu(B, i);
+        for (int i = 0; i < VectorSize(A); i++) {
+            sum = sum + *VectorAt(A, i) * *VectorAt(B, i);
         }
         return sum;
     }
-    internal static unsafe void jlt(TNT.ik* self, int N) {
+    internal static unsafe void VectorInitialize(TNT.ik* self, int N) {
         *(int*)self = (int)rgw((uint)(N * 16));
         *(int*)((nint)self + 4) = *(int*)self - 16;
         *(int*)((nint)self + 8) = N;
     }
-    internal static unsafe void jlu(TNT.ik* self, int v) {
-        for (int i = 0; i < jlc(self); i++) {
-            jas((std.dc*)jle(self, i), (double*)(v + i * 16), (double*)(v + i * 16 + 8));
+    internal static unsafe void VectorCopy(TNT.ik* self, int v) {
+        for (int i = 0; i < VectorSize(self); i++) {
+            jas((std.dc*)VectorAt(self, i), (double*)(v + i * 16), (double*)(v + i * 16 + 8));
         }
     }
-    internal static unsafe void jlv(TNT.ik* self, std.dk* value) {
-        for (int i = 0; i < jlc(self); i++) {
-            jas((std.dc*)jle(self, i), (double*)value, (double*)((nint)value + 8));
+    internal static unsafe void VectorSet(TNT.ik* self, std.dk* value) {
+        for (int i = 0; i < VectorSize(self); i++) {
+            jas((std.dc*)VectorAt(self, i), (double*)value, (double*)((nint)value + 8));
         }
     }
-    internal static unsafe std.dk* jle(TNT.ik* self, int i) {
+    internal static unsafe std.dk* VectorAt(TNT.ik* self, int i) {
         return (std.dk*)(*(int*)self + i * 16);
     }
-    internal static unsafe void pmc(TNT.rg* self, int N) {
+    internal static unsafe void VectorInitialize(TNT.rg* self, int N) {
         *(int*)self = (int)rgw((uint)(N * 4));
         *(int*)((nint)self + 4) = *(int*)self - 4;
         *(int*)((nint)self + 8) = N;
     }
-    internal static unsafe int* vat(TNT.rg* self, int i) {
+    internal static unsafe int* VectorElement(TNT.rg* self, int i) {
         return (int*)(*(int*)((nint)self + 4) + i * 4);
     }
-    internal static unsafe int* plx(TNT.rg* self, int i) {
-        return vat(self, i);
+    internal static unsafe int* ConstVectorElement(TNT.rg* self, int i) {
+        return VectorElement(self, i);
     }
     // TNT matrix: rows at 0, columns at 4, element count at 8, data at 12, row pointers at 16,
     // data - 1 at 20, and 1-based row pointers at 24.
-    internal static unsafe void jll(TNT.ij* self, int M, int N) {
+    internal static unsafe void MatrixInitialize(TNT.ij* self, int M, int N) {
         *(int*)self = M;
         *(int*)((nint)self + 4) = N;
         *(int*)((nint)self + 8) = M * N;
@@ -114,21 +111,21 @@ internal unsafe partial class Module1 {
         *(int*)((nint)self + 24) = *(int*)((nint)self + 24) - 4;
         *(int*)((nint)self + 20) = *(int*)((nint)self + 12) - 8;
     }
-    internal static unsafe void jlm(TNT.ij* self, int v) {
+    internal static unsafe void MatrixCopy(TNT.ij* self, int v) {
         for (int i = 0; i < *(int*)((nint)self + 8); i++) {
             *(double*)(*(int*)((nint)self + 12) + i * 8) = *(double*)(v + i * 8);
         }
     }
-    internal static unsafe void jln(TNT.ij* self, double* value) {
+    internal static unsafe void MatrixSet(TNT.ij* self, double* value) {
         for (int i = 0; i < *(int*)((nint)self + 8); i++) {
             *(double*)(*(int*)((nint)self + 12) + i * 8) = *value;
         }
     }
-    internal static unsafe double* vas(TNT.ij* self, int i, int j) {
+    internal static unsafe double* MatrixElement(TNT.ij* self, int i, int j) {
         return (double*)(*(int*)(*(int*)((nint)self + 24) + i * 4) + j * 8);
     }
-    internal static unsafe double* plt(TNT.ij* self, int i, int j) {
-        return vas(self, i, j);
+    internal static unsafe double* ConstMatrixElement(TNT.ij* self, int i, int j) {
+        return MatrixElement(self, i, j);
     }
     internal static unsafe double gcz(std.dc* self) {
         return *(double*)self;
@@ -143,21 +140,21 @@ internal unsafe partial class Module1 {
     /// Draws the face as one triangle: its colour, or its number as a colour when numbers are
     /// shown, then its normal and its three vertices.
     /// </summary>
-    internal static unsafe void htl(D3DFaceGL* self) {
+    internal static unsafe void FaceDraw(D3DFaceGL* self) {
         glBegin(4u);
         if (bfq != 0) {
             glColor3d(*(int*)((nint)self + 32) / 127d, *(int*)((nint)self + 36) / 127d, *(int*)((nint)self + 40) / 127d);
         } else {
             TNT.fw* colour = (TNT.fw*)((nint)self + 20);
-            glColor4d(*vah(colour, 0), *vah(colour, 1), *vah(colour, 2), *vah(colour, 3));
+            glColor4d(*VectorAt(colour, 0), *VectorAt(colour, 1), *VectorAt(colour, 2), *VectorAt(colour, 3));
         }
         TNT.fw* normal = *(TNT.fw**)((nint)self + 16);
         if (normal != null) {
-            glNormal3d(*vah(normal, 0), *vah(normal, 1), *vah(normal, 2));
+            glNormal3d(*VectorAt(normal, 0), *VectorAt(normal, 1), *VectorAt(normal, 2));
         }
         for (int i = 0; i < 3; i++) {
             TNT.fw* vertex = (TNT.fw*)(*(int*)((nint)self + 4 + i * 4));
-            glVertex3d(*vah(vertex, 0), *vah(vertex, 1), *vah(vertex, 2));
+            glVertex3d(*VectorAt(vertex, 0), *VectorAt(vertex, 1), *VectorAt(vertex, 2));
         }
         glEnd();
     }
@@ -172,9 +169,9 @@ internal unsafe partial class Module1 {
         }
         for (int row = 1; row <= 3; row++) {
             for (int col = 1; col <= 3; col++) {
-                matrix[(col - 1) * 4 + row - 1] = *vas(jjz(transform), row, col);
+                matrix[(col - 1) * 4 + row - 1] = *MatrixElement(TransformRotation(transform), row, col);
             }
-            matrix[11 + row] = *vaj(jka(transform), row);
+            matrix[11 + row] = *VectorElement(TransformTranslation(transform), row);
         }
         glMatrixMode(5888u);
         glPushMatrix();

@@ -293,7 +293,7 @@ internal partial class Module1
 		{
 			if (num < mke((std.lx*)((byte*)builder + 8)))
 			{
-				htl(*mkf((std.lx*)((byte*)builder + 8), num));
+				FaceDraw(*mkf((std.lx*)((byte*)builder + 8), num));
 				num++;
 				continue;
 			}
@@ -547,8 +547,8 @@ internal partial class Module1
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
 		*(int*)((byte*)self + 8) = 0;
-		htv(self, N);
-		htw(self, v);
+		VectorInitialize(self, N);
+		VectorCopy(self, v);
 		return self;
 	}
 

@@ -14,8 +14,8 @@ internal partial class Module1
   {
     // Indices are 1-based throughout. An empty matrix returns 0 at once without resizing indx.
     // When 1 is returned, A and indx hold the partial results of the steps already done.
-    int rows = jlp(A);
-    int cols = jlq(A);
+    int rows = MatrixNumRows(A);
+    int cols = MatrixNumCols(A);
     if (rows == 0 || cols == 0)
     {
       return 0;
@@ -28,19 +28,19 @@ internal partial class Module1
     for (int j = 1; j <= minDim; j++)
     {
       int pivot = j;
-      double largest = mabs(*vas(A, j, j));
+      double largest = mabs(*MatrixElement(A, j, j));
       for (int i = j + 1; i <= rows; i++)
       {
         // Ties keep the earlier row, since only a strictly larger magnitude moves the pivot.
-        if (mabs(*vas(A, i, j)) > mabs(largest))
+        if (mabs(*MatrixElement(A, i, j)) > mabs(largest))
         {
           pivot = i;
-          largest = mabs(*vas(A, i, j));
+          largest = mabs(*MatrixElement(A, i, j));
         }
       }
-      *vat(indx, j) = pivot;
+      *VectorElement(indx, j) = pivot;
       // Only an exactly zero pivot counts as singular; a tiny nonzero pivot carries on.
-      if (*vas(A, pivot, j) == 0d)
+      if (*MatrixElement(A, pivot, j) == 0d)
       {
         return 1;
       }
@@ -50,9 +50,9 @@ internal partial class Module1
       {
         for (int k = 1; k <= cols; k++)
         {
-          double swap = *vas(A, j, k);
-          *vas(A, j, k) = *vas(A, pivot, k);
-          *vas(A, pivot, k) = swap;
+          double swap = *MatrixElement(A, j, k);
+          *MatrixElement(A, j, k) = *MatrixElement(A, pivot, k);
+          *MatrixElement(A, pivot, k) = swap;
         }
       }
       if (j < rows)
@@ -61,10 +61,10 @@ internal partial class Module1
         // and U share A. Example: [[1,2],[3,4]] pivots on row 2, so indx(1) = 2. The matrix
         // becomes [[3,4],[1,2]], 1/3 is stored under the pivot and the last entry becomes 2 - 4/3
         // = 2/3.
-        double reciprocal = 1d / *vas(A, j, j);
+        double reciprocal = 1d / *MatrixElement(A, j, j);
         for (int k = j + 1; k <= rows; k++)
         {
-          double* element = vas(A, k, j);
+          double* element = MatrixElement(A, k, j);
           *element = *element * reciprocal;
         }
       }
@@ -76,8 +76,8 @@ internal partial class Module1
         {
           for (int jj = j + 1; jj <= cols; jj++)
           {
-            double* element = vas(A, ii, jj);
-            *element = *element - *vas(A, ii, j) * *vas(A, j, jj);
+            double* element = MatrixElement(A, ii, jj);
+            *element = *element - *MatrixElement(A, ii, j) * *MatrixElement(A, j, jj);
           }
         }
       }
@@ -90,41 +90,41 @@ internal partial class Module1
   {
     // The size comes from b, so A must be n by n and factored by LuDecompose with this indx.
     // Always returns 0.
-    int n = jlk(b);
+    int n = VectorDim(b);
     int first = 0;
     for (int i = 1; i <= n; i++)
     {
       // Each b(i) is exchanged with b(indx(i)) in the same order the rows were swapped while
       // factoring.
-      int ip = *plx(indx, i);
-      double sum = *vaj(b, ip);
-      *vaj(b, ip) = *vaj(b, i);
+      int ip = *ConstVectorElement(indx, i);
+      double sum = *VectorElement(b, ip);
+      *VectorElement(b, ip) = *VectorElement(b, i);
       // first marks the first nonzero entry, so leading zeros of the permuted b need no
       // subtraction. L's unit diagonal means no division here.
       if (first != 0)
       {
         for (int j = first; j <= i - 1; j++)
         {
-          sum = sum - *plt(A, i, j) * *vaj(b, j);
+          sum = sum - *ConstMatrixElement(A, i, j) * *VectorElement(b, j);
         }
       }
       else if (mabs(sum) != 0d)
       {
         first = i;
       }
-      *vaj(b, i) = sum;
+      *VectorElement(b, i) = sum;
     }
     // Back substitution divides by the U diagonal without a zero check, relying on LuDecompose
     // having returned 0. With the example and b = [5,6], the forward pass gives [6,3]. Then x2 = 3
     // / (2/3) = 4.5 and x1 = (6 - 4*4.5) / 3 = -4.
     for (int i = n; i >= 1; i--)
     {
-      double sum = *vaj(b, i);
+      double sum = *VectorElement(b, i);
       for (int j = i + 1; j <= n; j++)
       {
-        sum = sum - *plt(A, i, j) * *vaj(b, j);
+        sum = sum - *ConstMatrixElement(A, i, j) * *VectorElement(b, j);
       }
-      *vaj(b, i) = sum / *plt(A, i, i);
+      *VectorElement(b, i) = sum / *ConstMatrixElement(A, i, i);
     }
     return 0;
   }
@@ -171,7 +171,7 @@ internal partial class Module1
     if (*(int*)((byte*)a + 8) != N)
     {
       VectorDestroy(a);
-      pmc(a, N);
+      VectorInitialize(a, N);
     }
     return a;
   }

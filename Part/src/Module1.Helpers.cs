@@ -92,9 +92,6 @@ internal unsafe partial class Module1 {
     internal static unsafe int* VectorElement(TNT.rg* self, int i) {
         return (int*)(*(int*)((nint)self + 4) + i * 4);
     }
-    internal static unsafe int* ConstVectorElement(TNT.rg* self, int i) {
-        return VectorElement(self, i);
-    }
     // TNT matrix: rows at 0, columns at 4, element count at 8, data at 12, row pointers at 16,
     // data - 1 at 20, and 1-based row pointers at 24.
     internal static unsafe void MatrixInitialize(TNT.ij* self, int M, int N) {
@@ -123,9 +120,6 @@ internal unsafe partial class Module1 {
     }
     internal static unsafe double* MatrixElement(TNT.ij* self, int i, int j) {
         return (double*)(*(int*)(*(int*)((nint)self + 24) + i * 4) + j * 8);
-    }
-    internal static unsafe double* ConstMatrixElement(TNT.ij* self, int i, int j) {
-        return MatrixElement(self, i, j);
     }
     internal static unsafe double gcz(std.dc* self) {
         return *(double*)self;

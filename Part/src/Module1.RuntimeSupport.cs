@@ -96,7 +96,7 @@ internal partial class Module1
     {
       // Each b(i) is exchanged with b(indx(i)) in the same order the rows were swapped while
       // factoring.
-      int ip = *ConstVectorElement(indx, i);
+      int ip = *VectorElement(indx, i);
       double sum = *VectorElement(b, ip);
       *VectorElement(b, ip) = *VectorElement(b, i);
       // first marks the first nonzero entry, so leading zeros of the permuted b need no
@@ -105,7 +105,7 @@ internal partial class Module1
       {
         for (int j = first; j <= i - 1; j++)
         {
-          sum = sum - *ConstMatrixElement(A, i, j) * *VectorElement(b, j);
+          sum = sum - *MatrixElement(A, i, j) * *VectorElement(b, j);
         }
       }
       else if (mabs(sum) != 0d)
@@ -122,9 +122,9 @@ internal partial class Module1
       double sum = *VectorElement(b, i);
       for (int j = i + 1; j <= n; j++)
       {
-        sum = sum - *ConstMatrixElement(A, i, j) * *VectorElement(b, j);
+        sum = sum - *MatrixElement(A, i, j) * *VectorElement(b, j);
       }
-      *VectorElement(b, i) = sum / *ConstMatrixElement(A, i, i);
+      *VectorElement(b, i) = sum / *MatrixElement(A, i, i);
     }
     return 0;
   }

@@ -145,7 +145,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void VectorDestroy(TNT.fw* self) {
         if (*(int*)self != 0) {
-            qdt(*(int*)self);
+            OperatorDeleteArray(*(int*)self);
             *(int*)self = 0;
             *(int*)((nint)self + 4) = 0;
         }
@@ -531,14 +531,14 @@ internal partial class Module1 {
     internal static unsafe void MatrixDestroy(TNT.ij* self) {
         if (*(int*)((nint)self + 12) != 0) {
             if (*(int*)((nint)self + 12) != 0) {
-                qdt(*(int*)((nint)self + 12));
+                OperatorDeleteArray(*(int*)((nint)self + 12));
             }
             if (*(int*)((nint)self + 16) != 0) {
-                qdt(*(int*)((nint)self + 16));
+                OperatorDeleteArray(*(int*)((nint)self + 16));
             }
             *(int*)((nint)self + 24) = *(int*)((nint)self + 24) + 4;
             if (*(int*)((nint)self + 24) != 0) {
-                qdt(*(int*)((nint)self + 24));
+                OperatorDeleteArray(*(int*)((nint)self + 24));
             }
         }
     }
@@ -556,7 +556,7 @@ internal partial class Module1 {
     }
     internal static unsafe void VectorDestroy(TNT.ik* self) {
         if (*(int*)self != 0) {
-            qdt(*(int*)self);
+            OperatorDeleteArray(*(int*)self);
             *(int*)self = 0;
             *(int*)((nint)self + 4) = 0;
         }

@@ -9,18 +9,18 @@ internal unsafe partial class Module1 {
     public unsafe static extern void* @new(uint p0);
     [DllImport("MSVCR90D.dll", EntryPoint = "??_U@YAPAXI@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern void* rgw(uint p0);
+    public unsafe static extern void* OperatorNewArray(uint p0);
     [DllImport("MSVCR90D.dll", EntryPoint = "??_V@YAXPAX@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public unsafe static extern void qdt(void* p0);
-    internal static unsafe void qdt(int p) {
-        qdt((void*)p);
+    public unsafe static extern void OperatorDeleteArray(void* p0);
+    internal static unsafe void OperatorDeleteArray(int p) {
+        OperatorDeleteArray((void*)p);
     }
     internal static unsafe void delete(void* p) {
-        vau(p);
+        OperatorDelete(p);
     }
     internal static unsafe void fxz(void* _Ptr) {
-        vau(_Ptr);
+        OperatorDelete(_Ptr);
     }
     internal static unsafe int __crtGetStringTypeW(int p0, uint p1, char* p2, int p3, ushort* p4, int p5, int p6) {
         return __crtGetStringTypeW((localeinfo_struct*)p0, p1, p2, p3, p4, p5, p6);
@@ -36,7 +36,7 @@ internal unsafe partial class Module1 {
     }
     // TNT vectors: data at 0, data - 1 element (for 1-based access) at 4, size at 8.
     internal static unsafe void VectorInitialize(TNT.fw* self, int N) {
-        *(int*)self = (int)rgw((uint)(N * 8));
+        *(int*)self = (int)OperatorNewArray((uint)(N * 8));
         *(int*)((nint)self + 4) = *(int*)self - 8;
         *(int*)((nint)self + 8) = N;
     }
@@ -67,7 +67,7 @@ internal unsafe partial class Module1 {
         return sum;
     }
     internal static unsafe void VectorInitialize(TNT.ik* self, int N) {
-        *(int*)self = (int)rgw((uint)(N * 16));
+        *(int*)self = (int)OperatorNewArray((uint)(N * 16));
         *(int*)((nint)self + 4) = *(int*)self - 16;
         *(int*)((nint)self + 8) = N;
     }
@@ -85,7 +85,7 @@ internal unsafe partial class Module1 {
         return (std.dk*)(*(int*)self + i * 16);
     }
     internal static unsafe void VectorInitialize(TNT.rg* self, int N) {
-        *(int*)self = (int)rgw((uint)(N * 4));
+        *(int*)self = (int)OperatorNewArray((uint)(N * 4));
         *(int*)((nint)self + 4) = *(int*)self - 4;
         *(int*)((nint)self + 8) = N;
     }
@@ -98,9 +98,9 @@ internal unsafe partial class Module1 {
         *(int*)self = M;
         *(int*)((nint)self + 4) = N;
         *(int*)((nint)self + 8) = M * N;
-        *(int*)((nint)self + 12) = (int)rgw((uint)(M * N * 8));
-        *(int*)((nint)self + 16) = (int)rgw((uint)(M * 4));
-        *(int*)((nint)self + 24) = (int)rgw((uint)(M * 4));
+        *(int*)((nint)self + 12) = (int)OperatorNewArray((uint)(M * N * 8));
+        *(int*)((nint)self + 16) = (int)OperatorNewArray((uint)(M * 4));
+        *(int*)((nint)self + 24) = (int)OperatorNewArray((uint)(M * 4));
         for (int i = 0; i < M; i++) {
             *(int*)(*(int*)((nint)self + 16) + i * 4) = *(int*)((nint)self + 12) + i * N * 8;
             *(int*)(*(int*)((nint)self + 24) + i * 4) = *(int*)((nint)self + 12) + i * N * 8 - 8;
@@ -385,7 +385,7 @@ internal unsafe partial class Module1 {
         }
     }
     internal static unsafe void gbs(std.cv* self) {
-        uxn((std.ios_base*)self);
+        IosBaseDestructor((std.ios_base*)self);
     }
     internal static unsafe void mqp(std.cm._Sentry_base* self) {
         // The stream's basic_ios is a virtual base: its offset is the second entry of the vbtable.
@@ -440,11 +440,11 @@ internal unsafe partial class Module1 {
     internal static unsafe void nbr(std.od* self) {
     }
     internal static unsafe void fxx(std.locale.facet* self) {
-        uxp(0);
+        LockitConstructor(0);
         if (*(int*)((nint)self + 4) != -1) {
             *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 1;
         }
-        uxq(0);
+        LockitDestructor(0);
     }
     internal static unsafe void rio(std.locale.facet* self) {
         // Registers the facet in the list at ehu, each node holding the next node and the facet.
@@ -498,7 +498,7 @@ internal unsafe partial class Module1 {
         return result;
     }
     internal static unsafe void pyk(f.LanguageSupport* a) {
-        uxz();
+        DoDllLanguageSupportValidation();
         _initatexit_app_domain();
         RegisterDomainUnload(a);
         doo = 1;

@@ -680,7 +680,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool mnq()
 	{
-		return uxv();
+		return UncaughtException();
 	}
 
 	internal unsafe static sbyte* fva(sbyte* _First, uint _Count, sbyte _Ch)
@@ -738,7 +738,7 @@ internal partial class Module1
 				}
 				finally
 				{
-					uxp(lockId);
+					LockitConstructor(lockId);
 					lockTaken = true;
 				}
 				if (*(int*)self == 0)
@@ -753,7 +753,7 @@ internal partial class Module1
 				// The lock is released only if it was actually acquired.
 				if (lockTaken)
 				{
-					uxq(lockId);
+					LockitDestructor(lockId);
 				}
 			}
 		}
@@ -777,8 +777,8 @@ internal partial class Module1
 
 	internal unsafe static std.locale* fye(std.locale* self)
 	{
-		*(int*)self = (int)uxu();
-		fxx((std.locale.facet*)uxt());
+		*(int*)self = (int)LocaleInit();
+		fxx((std.locale.facet*)LocaleGetGlobalLocale());
 		return self;
 	}
 
@@ -967,7 +967,7 @@ internal partial class Module1
 	{
 		// Allocates one flag byte per vertex, using the count at offset 100, and stores the block
 		// at offset 116.
-		bool* pixel = (bool*)rgw((uint)(*(int*)((byte*)v + 100)));
+		bool* pixel = (bool*)OperatorNewArray((uint)(*(int*)((byte*)v + 100)));
 		*(bool**)((byte*)v + 116) = pixel;
 		uint num = (uint)(*(int*)((byte*)v + 100));
 		// The pointer table needs count * 4 bytes. If that product would overflow, it saturates to
@@ -975,7 +975,7 @@ internal partial class Module1
 		// For example, 1073741824 vertices would need 4294967296 bytes, which becomes
 		// uint.MaxValue.
 		uint num2 = ((num > uint.MaxValue / 4) ? uint.MaxValue : (num * 4u));
-		bool** vertices = (bool**)rgw(num2);
+		bool** vertices = (bool**)OperatorNewArray(num2);
 		*(bool***)((byte*)v + 112) = vertices;
 	}
 

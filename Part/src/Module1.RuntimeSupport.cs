@@ -387,7 +387,7 @@ internal partial class Module1
       if (DeactivateActCtx(0u, cookie) == 0)
       {
         GcRootSetString((sa*)((byte*)a + 8), "The C++ module failed to Deactivate WinSXS Activation Context.\n");
-        uxy(GcRootGetString((sa*)((byte*)a + 8)));
+        ThrowModuleLoadException(GcRootGetString((sa*)((byte*)a + 8)));
       }
     }
   }
@@ -408,7 +408,7 @@ internal partial class Module1
   {
     GcRootSetString((sa*)a, "The C++ module failed to load during registration for the unload events.\n");
     EventHandler handler = new EventHandler(OnDomainUnload);
-    uyb(handler);
+    RegisterModuleUninitializer(handler);
   }
 
   internal static void CallAppExitCallback()
@@ -432,7 +432,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void Cleanup(f.LanguageSupport* a, Exception innerException)
   {
-    // A failure of the exit callback goes to uya together with the exception that caused the
+    // A failure of the exit callback goes to ThrowNestedModuleLoadException together with the exception that caused the
     // cleanup; a non-CLS exception is passed as null.
     try
     {
@@ -440,11 +440,11 @@ internal partial class Module1
     }
     catch (Exception exception)
     {
-      uya(innerException, exception);
+      ThrowNestedModuleLoadException(innerException, exception);
     }
     catch
     {
-      uya(innerException, null);
+      ThrowNestedModuleLoadException(innerException, null);
     }
   }
 
@@ -462,12 +462,12 @@ internal partial class Module1
     catch (Exception exception)
     {
       Cleanup(a, exception);
-      uxy(GcRootGetString((sa*)a), exception);
+      ThrowModuleLoadException(GcRootGetString((sa*)a), exception);
     }
     catch
     {
       Cleanup(a, null);
-      uxy(GcRootGetString((sa*)a), (Exception)null);
+      ThrowModuleLoadException(GcRootGetString((sa*)a), (Exception)null);
     }
   }
 
@@ -1136,7 +1136,7 @@ internal partial class Module1
 
   internal static unsafe void FreeMemory(void* p)
   {
-    vau(p);
+    OperatorDelete(p);
   }
 
   internal static void InitYes10()

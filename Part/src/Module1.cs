@@ -4191,7 +4191,7 @@ internal unsafe partial class Module1
 	/// </summary>
 	[DllImport("msvcm90d.dll", EntryPoint = "??_U@YAPAXIABU_DebugHeapTag_t@std@@PADH@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void* rgw(uint p0, std._DebugHeapTag_t* p1, sbyte* p2, int p3);
+	public unsafe static extern void* OperatorNewArray(uint p0, std._DebugHeapTag_t* p1, sbyte* p2, int p3);
 
 	/// <summary>
 	/// A negative argument yields NaN rather than throwing, so callers must check the sign first if
@@ -4203,11 +4203,11 @@ internal unsafe partial class Module1
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Ios_base_dtor@ios_base@std@@CAXPAV12@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void uxn(std.ios_base* p0);
+	public unsafe static extern void IosBaseDestructor(std.ios_base* p0);
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Locimp_dtor@_Locimp@locale@std@@CAXPAV123@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void uxo(std.locale._Locimp* p0);
+	public unsafe static extern void LocimpDestructor(std.locale._Locimp* p0);
 
 	/// <summary>
 	/// This overload constructs a lock object in caller storage; the overload taking only an int
@@ -4216,11 +4216,11 @@ internal unsafe partial class Module1
 	/// </summary>
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Lockit_ctor@_Lockit@std@@CAXPAV12@H@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void uxp(std._Lockit* p0, int p1);
+	public unsafe static extern void LockitConstructor(std._Lockit* p0, int p1);
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Lockit_ctor@_Lockit@std@@SAXH@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern void uxp(int p0);
+	public static extern void LockitConstructor(int p0);
 
 	/// <summary>
 	/// This destructor releases the lock taken by the matching constructor for the same object.
@@ -4228,15 +4228,15 @@ internal unsafe partial class Module1
 	/// </summary>
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Lockit_dtor@_Lockit@std@@CAXPAV12@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void uxq(std._Lockit* p0);
+	public unsafe static extern void LockitDestructor(std._Lockit* p0);
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Lockit_dtor@_Lockit@std@@SAXH@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern void uxq(int p0);
+	public static extern void LockitDestructor(int p0);
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_DebugHeapTag_func@std@@YAABU_DebugHeapTag_t@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std._DebugHeapTag_t* uxr();
+	public unsafe static extern std._DebugHeapTag_t* DebugHeapTag();
 
 	[DllImport("MSVCR90D.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
@@ -4588,15 +4588,15 @@ internal unsafe partial class Module1
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Addstd@ios_base@std@@SAXPAV12@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void uxs(std.ios_base* p0);
+	public unsafe static extern void IosBaseAddstd(std.ios_base* p0);
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Getgloballocale@locale@std@@CAPAV_Locimp@12@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.locale._Locimp* uxt();
+	public unsafe static extern std.locale._Locimp* LocaleGetGlobalLocale();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Init@locale@std@@CAPAV_Locimp@12@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.locale._Locimp* uxu();
+	public unsafe static extern std.locale._Locimp* LocaleInit();
 
 	/// <summary>
 	/// This returns true while an exception is being unwound. Destructors use it to avoid throwing
@@ -4605,15 +4605,15 @@ internal unsafe partial class Module1
 	[DllImport("msvcm90d.dll", EntryPoint = "?_uncaught_exception_m@std@@YA_NXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	public static extern bool uxv();
+	public static extern bool UncaughtException();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Locinfo_ctor@_Locinfo@std@@SAXPAV12@ABV?$basic_string@DU?$char_traits@D@std@@V?$allocator@D@2@@2@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void uxw(std._Locinfo* p0, std.cf* p1);
+	public unsafe static extern void LocinfoConstructor(std._Locinfo* p0, std.cf* p1);
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Locinfo_dtor@_Locinfo@std@@SAXPAV12@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void uxx(std._Locinfo* p0);
+	public unsafe static extern void LocinfoDestructor(std._Locinfo* p0);
 
 	[DllImport("MSVCR90D.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
@@ -4678,19 +4678,19 @@ internal unsafe partial class Module1
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?ThrowModuleLoadException@<CrtImplementationDetails>@@YAXP$AAVString@System@@P$AAVException@3@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern void uxy(string p0, Exception p1);
+	public static extern void ThrowModuleLoadException(string p0, Exception p1);
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?ThrowModuleLoadException@<CrtImplementationDetails>@@YAXP$AAVString@System@@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern void uxy(string p0);
+	public static extern void ThrowModuleLoadException(string p0);
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?DoDllLanguageSupportValidation@<CrtImplementationDetails>@@YAXXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern void uxz();
+	public static extern void DoDllLanguageSupportValidation();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?ThrowNestedModuleLoadException@<CrtImplementationDetails>@@YAXP$AAVException@System@@0@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern void uya(Exception p0, Exception p1);
+	public static extern void ThrowNestedModuleLoadException(Exception p0, Exception p1);
 
 	/// <summary>
 	/// The event handler is registered so the module can run its cleanup when the application
@@ -4698,7 +4698,7 @@ internal unsafe partial class Module1
 	/// </summary>
 	[DllImport("msvcm90d.dll", EntryPoint = "?RegisterModuleUninitializer@<CrtImplementationDetails>@@YAXP$AAVEventHandler@System@@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public static extern void uyb(EventHandler p0);
+	public static extern void RegisterModuleUninitializer(EventHandler p0);
 
 	/// <summary>
 	/// Pointers stored in encoded form must be decoded with _decode_pointer before use. Calling an
@@ -4788,7 +4788,7 @@ internal unsafe partial class Module1
 	/// </summary>
 	[DllImport("MSVCR90D.dll", EntryPoint = "??3@YAXPAX@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void vau(void* p0);
+	public unsafe static extern void OperatorDelete(void* p0);
 
 	[DllImport("MSVCR90D.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
@@ -4855,83 +4855,83 @@ internal unsafe partial class Module1
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Index_func@ios_base@std@@CAAAHXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int* uyc();
+	public unsafe static extern int* IosBaseIndex();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Sync_func@ios_base@std@@CAAA_NXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern bool* uyd();
+	public unsafe static extern bool* IosBaseSync();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Init_cnt_func@Init@ios_base@std@@CAAAHXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int* uye();
+	public unsafe static extern int* IosBaseInitCount();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Id_cnt_func@id@locale@std@@CAAAHXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int* uyf();
+	public unsafe static extern int* LocaleIdCount();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Clocptr_func@_Locimp@locale@std@@CAAAPAV123@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.locale._Locimp** uyg();
+	public unsafe static extern std.locale._Locimp** LocimpClocptr();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Cin_func@std@@YAAAV?$basic_istream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.cm* uyh();
+	public unsafe static extern std.cm* Cin();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Wclog_func@std@@YAAAV?$basic_ostream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.cx* uyi();
+	public unsafe static extern std.cx* Wclog();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Id_func@?$codecvt@_WDH@std@@SAAAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.locale.id* uyj();
+	public unsafe static extern std.locale.id* CodecvtWideId();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_BADOFF_func@std@@YAABJXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int* uyk();
+	public unsafe static extern int* BadOffset();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Wcerr_func@std@@YAAAV?$basic_ostream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.cx* uyl();
+	public unsafe static extern std.cx* Wcerr();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Id_func@?$ctype@G@std@@SAAAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.locale.id* uym();
+	public unsafe static extern std.locale.id* CtypeUnsignedShortId();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Cout_func@std@@YAAAV?$basic_ostream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.cu* uyn();
+	public unsafe static extern std.cu* Cout();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Id_func@?$ctype@_W@std@@SAAAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.locale.id* uyo();
+	public unsafe static extern std.locale.id* CtypeWideId();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Fpz_func@std@@YAAA_JXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern long* uyp();
+	public unsafe static extern long* Fpz();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Clog_func@std@@YAAAV?$basic_ostream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.cu* uyq();
+	public unsafe static extern std.cu* Clog();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Id_func@?$codecvt@GDH@std@@SAAAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.locale.id* uyr();
+	public unsafe static extern std.locale.id* CodecvtUnsignedShortId();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Cerr_func@std@@YAAAV?$basic_ostream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.cu* uys();
+	public unsafe static extern std.cu* Cerr();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Wcin_func@std@@YAAAV?$basic_istream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.cn* uyt();
+	public unsafe static extern std.cn* Wcin();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Id_func@?$ctype@D@std@@SAAAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.locale.id* uyu();
+	public unsafe static extern std.locale.id* CtypeCharId();
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Wcout_func@std@@YAAAV?$basic_ostream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.cx* uyv();
+	public unsafe static extern std.cx* Wcout();
 
 	[DllImport("MSVCR90D.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
@@ -4939,11 +4939,11 @@ internal unsafe partial class Module1
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Locimp_Addfac@_Locimp@locale@std@@CAXPAV123@PAVfacet@23@I@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void uyw(std.locale._Locimp* p0, std.locale.facet* p1, uint p2);
+	public unsafe static extern void LocimpAddFacet(std.locale._Locimp* p0, std.locale.facet* p1, uint p2);
 
 	[DllImport("msvcm90d.dll", EntryPoint = "?_Locinfo_ctor@_Locinfo@std@@SAXPAV12@PBD@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void uxw(std._Locinfo* p0, sbyte* p1);
+	public unsafe static extern void LocinfoConstructor(std._Locinfo* p0, sbyte* p1);
 
 	[DllImport("MSVCR90D.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]

@@ -346,55 +346,55 @@ internal partial class Module1 {
     internal static void jah() {
         btf = bta;
     }
-    internal static unsafe std.dk* jai(std.dk* self, double* _Realval, double* _Imagval) {
-        jas((std.dc*)self, _Realval, _Imagval);
+    internal static unsafe std.dk* ComplexConstructor(std.dk* self, double* _Realval, double* _Imagval) {
+        ComplexBaseConstructor((std.dc*)self, _Realval, _Imagval);
         return self;
     }
     /// <summary>
     /// Assigning a real number clears the imaginary part to zero.
     /// </summary>
-    internal static unsafe std.dk* jaj(std.dk* self, double* _Right) {
+    internal static unsafe std.dk* ComplexAssignReal(std.dk* self, double* _Right) {
         *(double*)self = *_Right;
         *(double*)((nint)self + 8) = 0d;
         return self;
     }
-    internal static unsafe std.dk* jak(std.dk* self, std.dk* _Right) {
-        jax((std.dc*)self, _Right);
+    internal static unsafe std.dk* ComplexAddAssign(std.dk* self, std.dk* _Right) {
+        ComplexAdd((std.dc*)self, _Right);
         return self;
     }
-    internal static unsafe std.dk* jal(std.dk* self, std.dk* _Right) {
-        jay((std.dc*)self, _Right);
+    internal static unsafe std.dk* ComplexSubtractAssign(std.dk* self, std.dk* _Right) {
+        ComplexSubtract((std.dc*)self, _Right);
         return self;
     }
-    internal static unsafe std.dk* jam(std.dk* self, std.dk* _Right) {
-        jaz((std.dc*)self, _Right);
+    internal static unsafe std.dk* ComplexMultiplyAssign(std.dk* self, std.dk* _Right) {
+        ComplexMultiply((std.dc*)self, _Right);
         return self;
     }
     internal static void jan() {
         bto = 32;
     }
-    internal static unsafe std.dc* jas(std.dc* self, double* _Realval, double* _Imagval) {
+    internal static unsafe std.dc* ComplexBaseConstructor(std.dc* self, double* _Realval, double* _Imagval) {
         *(double*)self = *_Realval;
         *(double*)((nint)self + 8) = *_Imagval;
         return self;
     }
-    internal static unsafe void jax(std.dc* self, std.dk* _Right) {
-        *(double*)self = *(double*)self + gcz((std.dc*)_Right);
-        *(double*)((nint)self + 8) = *(double*)((nint)self + 8) + gda((std.dc*)_Right);
+    internal static unsafe void ComplexAdd(std.dc* self, std.dk* _Right) {
+        *(double*)self = *(double*)self + ComplexReal((std.dc*)_Right);
+        *(double*)((nint)self + 8) = *(double*)((nint)self + 8) + ComplexImag((std.dc*)_Right);
     }
-    internal static unsafe void jay(std.dc* self, std.dk* _Right) {
-        *(double*)self = *(double*)self - gcz((std.dc*)_Right);
-        *(double*)((nint)self + 8) = *(double*)((nint)self + 8) - gda((std.dc*)_Right);
+    internal static unsafe void ComplexSubtract(std.dc* self, std.dk* _Right) {
+        *(double*)self = *(double*)self - ComplexReal((std.dc*)_Right);
+        *(double*)((nint)self + 8) = *(double*)((nint)self + 8) - ComplexImag((std.dc*)_Right);
     }
     /// <summary>
     /// The new real part is held in a local because the imaginary part needs the old real value.
     /// Writing the real part first would corrupt the product. For example, (1+2i)(3+4i) gives
     /// -5+10i.
     /// </summary>
-    internal static unsafe void jaz(std.dc* self, std.dk* _Right) {
+    internal static unsafe void ComplexMultiply(std.dc* self, std.dk* _Right) {
         double rightImag;
-        double rightReal = gcz((std.dc*)_Right);
-        rightImag = gda((std.dc*)_Right);
+        double rightReal = ComplexReal((std.dc*)_Right);
+        rightImag = ComplexImag((std.dc*)_Right);
         double newReal = *(double*)self * rightReal - *(double*)((nint)self + 8) * rightImag;
         *(double*)((nint)self + 8) = *(double*)self * rightImag + *(double*)((nint)self + 8) * rightReal;
         *(double*)self = newReal;
@@ -429,7 +429,7 @@ internal partial class Module1 {
     internal static unsafe double norm(TNT.ik* x) {
         double sum = 0d;
         for (int i = 0; i < VectorSize(x); i++) {
-            sum = sum + (gcz((std.dc*)VectorAt(x, i)) * gcz((std.dc*)VectorAt(x, i)) + gda((std.dc*)VectorAt(x, i)) * gda((std.dc*)VectorAt(x, i)));
+            sum = sum + (ComplexReal((std.dc*)VectorAt(x, i)) * ComplexReal((std.dc*)VectorAt(x, i)) + ComplexImag((std.dc*)VectorAt(x, i)) * ComplexImag((std.dc*)VectorAt(x, i)));
         }
         return sqrt(sum);
     }
@@ -653,9 +653,9 @@ internal partial class Module1 {
     /// and deleted at the end. The context must be current for the clear, viewport and projection
     /// calls to take effect.
     /// </summary>
-    internal static unsafe void jxc(GLCamera* self, HDC__* hdc, VisibleObject* @object, EuclideanTransform* transform) {
+    internal static unsafe void CameraDraw(GLCamera* self, HDC__* hdc, VisibleObject* @object, EuclideanTransform* transform) {
         if (*(byte*)((nint)self + 96) != 0) {
-            jxg(self, hdc, 0);
+            CameraSetupPixelFormat(self, hdc, 0);
             *(sbyte*)((nint)self + 96) = 0;
         }
         HGLRC__* context = wglCreateContext(hdc);
@@ -679,7 +679,7 @@ internal partial class Module1 {
         glLightf(16384u, 4614u, 180f);
         // The scene is drawn only after the projection, lighting and colour material are set, so
         // the object picks up that state.
-        jxc(self, @object, transform);
+        CameraDraw(self, @object, transform);
         glDisable(2929u);
         // Rendering is finished before the buffers are swapped, so the displayed frame is
         // complete.
@@ -695,7 +695,7 @@ internal partial class Module1 {
     /// to the method that closes the frame, which deletes that context. Calling this twice in a row
     /// loses the first context.
     /// </summary>
-    internal static unsafe void jxd(GLCamera* self, HDC__* hdc) {
+    internal static unsafe void CameraOpenFrame(GLCamera* self, HDC__* hdc) {
         *(HGLRC__**)((nint)self + 136) = wglCreateContext(hdc);
         wglMakeCurrent(hdc, *(HGLRC__**)((nint)self + 136));
         glClearColor(0f, 0f, 1f, 1f);
@@ -719,7 +719,7 @@ internal partial class Module1 {
     /// Uses the context stored by the frame-opening method, so it is valid only after that method
     /// has run.
     /// </summary>
-    internal static unsafe void jxe(GLCamera* self, HDC__* hdc) {
+    internal static unsafe void CameraCloseFrame(GLCamera* self, HDC__* hdc) {
         glDisable(2929u);
         glFinish();
         HDC__* currentDC = wglGetCurrentDC();
@@ -732,10 +732,10 @@ internal partial class Module1 {
     /// The angle is read by gluPerspective as the vertical field of view in degrees, with a fixed
     /// aspect of 1 and clip planes at 1 and 1000.
     /// </summary>
-    internal static unsafe void jxf(GLCamera* self, double angle) {
+    internal static unsafe void CameraSetAngle(GLCamera* self, double angle) {
         *(double*)((nint)self + 128) = angle;
     }
-    internal static unsafe void jxg(GLCamera* self, HDC__* hdc, int mode) {
+    internal static unsafe void CameraSetupPixelFormat(GLCamera* self, HDC__* hdc, int mode) {
         bSetupPixelFormat(hdc, mode);
     }
     /// <summary>

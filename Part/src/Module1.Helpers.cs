@@ -73,12 +73,12 @@ internal unsafe partial class Module1 {
     }
     internal static unsafe void VectorCopy(TNT.ik* self, int v) {
         for (int i = 0; i < VectorSize(self); i++) {
-            jas((std.dc*)VectorAt(self, i), (double*)(v + i * 16), (double*)(v + i * 16 + 8));
+            ComplexBaseConstructor((std.dc*)VectorAt(self, i), (double*)(v + i * 16), (double*)(v + i * 16 + 8));
         }
     }
     internal static unsafe void VectorSet(TNT.ik* self, std.dk* value) {
         for (int i = 0; i < VectorSize(self); i++) {
-            jas((std.dc*)VectorAt(self, i), (double*)value, (double*)((nint)value + 8));
+            ComplexBaseConstructor((std.dc*)VectorAt(self, i), (double*)value, (double*)((nint)value + 8));
         }
     }
     internal static unsafe std.dk* VectorAt(TNT.ik* self, int i) {
@@ -121,14 +121,14 @@ internal unsafe partial class Module1 {
     internal static unsafe double* MatrixElement(TNT.ij* self, int i, int j) {
         return (double*)(*(int*)(*(int*)((nint)self + 24) + i * 4) + j * 8);
     }
-    internal static unsafe double gcz(std.dc* self) {
+    internal static unsafe double ComplexReal(std.dc* self) {
         return *(double*)self;
     }
-    internal static unsafe double gda(std.dc* self) {
+    internal static unsafe double ComplexImag(std.dc* self) {
         return *(double*)((nint)self + 8);
     }
-    internal static unsafe std.dk* jam(int self, std.dk* _Right) {
-        return jam((std.dk*)self, _Right);
+    internal static unsafe std.dk* ComplexMultiplyAssign(int self, std.dk* _Right) {
+        return ComplexMultiplyAssign((std.dk*)self, _Right);
     }
     /// <summary>
     /// Draws the face as one triangle: its colour, or its number as a colour when numbers are
@@ -156,7 +156,7 @@ internal unsafe partial class Module1 {
     /// Loads the rotation and translation as the modelview matrix (column-major), then draws the
     /// object through its VisibleObject entry, which sits 4 bytes into a MeshBuilderGL.
     /// </summary>
-    internal static unsafe void jxc(GLCamera* self, VisibleObject* @object, EuclideanTransform* transform) {
+    internal static unsafe void CameraDraw(GLCamera* self, VisibleObject* @object, EuclideanTransform* transform) {
         double* matrix = stackalloc double[16];
         for (int i = 0; i < 16; i++) {
             matrix[i] = i % 5 == 0 ? 1d : 0d;
@@ -170,7 +170,7 @@ internal unsafe partial class Module1 {
         glMatrixMode(5888u);
         glPushMatrix();
         glLoadMatrixd(matrix);
-        mjz((MeshBuilderGL*)@object);
+        VisibleObjectDraw((MeshBuilderGL*)@object);
         glPopMatrix();
     }
     internal static unsafe int bSetupPixelFormat(HDC__* hdc, int mode) {

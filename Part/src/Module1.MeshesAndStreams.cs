@@ -286,7 +286,7 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal unsafe static void mjy(MeshBuilderGL* builder)
+	internal unsafe static void MeshDraw(MeshBuilderGL* builder)
 	{
 		uint num = 0u;
 		while (true)
@@ -301,22 +301,22 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void mjz(MeshBuilderGL* self)
+	internal unsafe static void VisibleObjectDraw(MeshBuilderGL* self)
 	{
 		// The pointer passed in sits 4 bytes into the MeshBuilderGL object, so it is shifted back
 		// to the start of the object before use.
-		mjy((MeshBuilderGL*)((byte*)self - 4));
+		MeshDraw((MeshBuilderGL*)((byte*)self - 4));
 	}
 
-	internal unsafe static EuclideanTransform* mka(MeshBuilderGL* self)
+	internal unsafe static EuclideanTransform* MeshFrame(MeshBuilderGL* self)
 	{
 		// This applies the same 4-byte shift to the self pointer, then reads the frame pointer at
-		// offset 28. mkb writes offset 28 with no shift, so the two must be called with pointers
+		// offset 28. MeshSetFrame writes offset 28 with no shift, so the two must be called with pointers
 		// of different bases.
 		return *(EuclideanTransform**)((byte*)self - 4 + 28);
 	}
 
-	internal unsafe static void mkb(MeshBuilderGL* self, EuclideanTransform* Frame)
+	internal unsafe static void MeshSetFrame(MeshBuilderGL* self, EuclideanTransform* Frame)
 	{
 		*(EuclideanTransform**)((byte*)self + 28) = Frame;
 	}
@@ -963,7 +963,7 @@ internal partial class Module1
 		gbs((std.cv*)((byte*)self + 88));
 	}
 
-	internal unsafe static void naf(MultiVertex* v)
+	internal unsafe static void MultiVertexAllocate(MultiVertex* v)
 	{
 		// Allocates one flag byte per vertex, using the count at offset 100, and stores the block
 		// at offset 116.
@@ -979,12 +979,12 @@ internal partial class Module1
 		*(bool***)((byte*)v + 112) = vertices;
 	}
 
-	internal unsafe static int nag(MultiVertex* self)
+	internal unsafe static int MultiVertexCount(MultiVertex* self)
 	{
 		return *(int*)((byte*)self + 100);
 	}
 
-	internal unsafe static double naj(MultiVertex* self)
+	internal unsafe static double MultiVertexSize(MultiVertex* self)
 	{
 		return *(double*)((byte*)self + 128);
 	}
@@ -993,7 +993,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void nau(MultiVertex* self, double size)
+	internal unsafe static void MultiVertexSetSize(MultiVertex* self, double size)
 	{
 		*(double*)((byte*)self + 128) = size;
 	}

@@ -146,7 +146,7 @@ internal partial class Module1
     int count = *(int*)((byte*)b + 8);
     for (int c = 0; c < count; c++)
     {
-      jam(*(int*)b + c * 16, a);
+      ComplexMultiplyAssign(*(int*)b + c * 16, a);
     }
   }
 

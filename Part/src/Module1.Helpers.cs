@@ -372,12 +372,12 @@ internal unsafe partial class Module1 {
         *(gdy((std.ct*)self) + _Newsize) = 0;
     }
     internal static unsafe void nep(std.cf* self, uint _Off, uint _Count, sbyte _Ch) {
-        fva(gdy((std.ct*)self) + _Off, _Count, _Ch);
+        CharTraitsAssign(gdy((std.ct*)self) + _Off, _Count, _Ch);
     }
     internal static int fvh() {
         return -1;
     }
-    internal static unsafe void mpk(std.ios_base* self, int _State, [MarshalAs(UnmanagedType.U1)] bool _Reraise) {
+    internal static unsafe void IosBaseClear(std.ios_base* self, int _State, [MarshalAs(UnmanagedType.U1)] bool _Reraise) {
         *(int*)((nint)self + 8) = _State & 23;
         int raised = *(int*)((nint)self + 8) & *(int*)((nint)self + 12);
         if (raised != 0) {
@@ -391,8 +391,8 @@ internal unsafe partial class Module1 {
         // The stream's basic_ios is a virtual base: its offset is the second entry of the vbtable.
         int istr = *(int*)self;
         std.cv* ios = (std.cv*)(istr + *(int*)(*(int*)istr + 4));
-        if (mqm(ios) != null) {
-            mqy(mqm(ios));
+        if (IosBuffer(ios) != null) {
+            StreambufUnlock(IosBuffer(ios));
         }
     }
     // basic_streambuf: get/put first at 8/12, next at 24/28, count at 40/44, and their indirections

@@ -683,7 +683,7 @@ internal partial class Module1
 		return UncaughtException();
 	}
 
-	internal unsafe static sbyte* fva(sbyte* _First, uint _Count, sbyte _Ch)
+	internal unsafe static sbyte* CharTraitsAssign(sbyte* _First, uint _Count, sbyte _Ch)
 	{
 		return (sbyte*)memset((void*)_First, _Ch, _Count);
 	}
@@ -712,7 +712,7 @@ internal partial class Module1
 		return localeconv();
 	}
 
-	internal unsafe static std.locale.id* mov(std.locale.id* self, uint _Val)
+	internal unsafe static std.locale.id* LocaleIdConstructor(std.locale.id* self, uint _Val)
 	{
 		*(int*)self = (int)_Val;
 		return self;
@@ -723,7 +723,7 @@ internal partial class Module1
 	/// after taking it, so two threads racing on the same id cannot both increment the shared
 	/// counter. A nonzero id is returned without locking.
 	/// </summary>
-	internal unsafe static uint mow(std.locale.id* self)
+	internal unsafe static uint LocaleIdValue(std.locale.id* self)
 	{
 		if (*(int*)self == 0)
 		{
@@ -782,43 +782,43 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static void mpk(std.ios_base* self, int _State)
+	internal unsafe static void IosBaseClear(std.ios_base* self, int _State)
 	{
-		mpk(self, _State, false);
+		IosBaseClear(self, _State, false);
 	}
 
-	internal unsafe static int mpp(std.ios_base* self)
+	internal unsafe static int IosBaseState(std.ios_base* self)
 	{
 		return *(int*)((byte*)self + 8);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mpq(std.ios_base* self)
+	internal unsafe static bool IosBaseGood(std.ios_base* self)
 	{
 		// True only when the state word is zero, with no error bits set.
-		int num = ((mpp(self) == 0) ? 1 : 0);
+		int num = ((IosBaseState(self) == 0) ? 1 : 0);
 		return num != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mpr(std.ios_base* self)
+	internal unsafe static bool IosBaseFail(std.ios_base* self)
 	{
 		// Tests bits 2 and 4 of the state word at offset 8.
-		int num = (((mpp(self) & 6) != 0) ? 1 : 0);
+		int num = (((IosBaseState(self) & 6) != 0) ? 1 : 0);
 		return num != 0;
 	}
 
-	internal unsafe static int mps(std.ios_base* self)
+	internal unsafe static int IosBaseFlags(std.ios_base* self)
 	{
 		return *(int*)((byte*)self + 16);
 	}
 
-	internal unsafe static int mpt(std.ios_base* self)
+	internal unsafe static int IosBasePrecision(std.ios_base* self)
 	{
 		return *(int*)((byte*)self + 20);
 	}
 
-	internal unsafe static int mpu(std.ios_base* self)
+	internal unsafe static int IosBaseWidth(std.ios_base* self)
 	{
 		return *(int*)((byte*)self + 24);
 	}
@@ -826,7 +826,7 @@ internal partial class Module1
 	/// <summary>
 	/// Sets a new field width and returns the previous width.
 	/// </summary>
-	internal unsafe static int mpu(std.ios_base* self, int _Newwidth)
+	internal unsafe static int IosBaseWidth(std.ios_base* self, int _Newwidth)
 	{
 		int result = *(int*)((byte*)self + 24);
 		*(int*)((byte*)self + 24) = _Newwidth;
@@ -839,7 +839,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mpz(sbyte* _Byte, _iobuf* _File)
+	internal unsafe static bool FileGetByte(sbyte* _Byte, _iobuf* _File)
 	{
 		// fgetc returns -1 at end of file or on error. In that case false is returned and *_Byte
 		// is left unchanged; any other value is narrowed to a signed byte.
@@ -859,14 +859,14 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mqa(sbyte _Byte, _iobuf* _File)
+	internal unsafe static bool FilePutByte(sbyte _Byte, _iobuf* _File)
 	{
 		int num = ((fputc(unchecked((int)_Byte), _File) != -1) ? 1 : 0);
 		return num != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mqb(sbyte* _Byte, _iobuf* _File)
+	internal unsafe static bool FileUngetByte(sbyte* _Byte, _iobuf* _File)
 	{
 		// The byte is passed as unsigned so that a negative sbyte is not confused with the -1
 		// failure value.
@@ -894,49 +894,49 @@ internal partial class Module1
 		return gdy(self);
 	}
 
-	internal unsafe static void mql(std.cv* self, int _State, [MarshalAs(UnmanagedType.U1)] bool _Reraise)
+	internal unsafe static void IosSetState(std.cv* self, int _State, [MarshalAs(UnmanagedType.U1)] bool _Reraise)
 	{
 		if (_State != 0)
 		{
-			mqs(self, mpp((std.ios_base*)self) | _State, _Reraise);
+			IosClear(self, IosBaseState((std.ios_base*)self) | _State, _Reraise);
 		}
 	}
 
-	internal unsafe static std.cw* mqm(std.cv* self)
+	internal unsafe static std.cw* IosBuffer(std.cv* self)
 	{
 		return *(std.cw**)((byte*)self + 40);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mqo(std.cm.sentry* self)
+	internal unsafe static bool IstreamSentryOk(std.cm.sentry* self)
 	{
 		return *((byte*)self + 4) != 0;
 	}
 
-	internal unsafe static void mqs(std.cv* self, int _State, [MarshalAs(UnmanagedType.U1)] bool _Reraise)
+	internal unsafe static void IosClear(std.cv* self, int _State, [MarshalAs(UnmanagedType.U1)] bool _Reraise)
 	{
 		// If the stream buffer pointer at offset 40 is null, state bit 4 is added before the state
 		// is set.
-		mpk((std.ios_base*)self, ((*(int*)((byte*)self + 40) == 0) ? (_State | 4) : _State), _Reraise);
+		IosBaseClear((std.ios_base*)self, ((*(int*)((byte*)self + 40) == 0) ? (_State | 4) : _State), _Reraise);
 	}
 
-	internal unsafe static void mqy(std.cw* self)
+	internal unsafe static void StreambufUnlock(std.cw* self)
 	{
 		mnp((std._Mutex*)((byte*)self + 4));
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mrc(std.cu.sentry* self)
+	internal unsafe static bool OstreamSentryOk(std.cu.sentry* self)
 	{
 		return *((byte*)self + 4) != 0;
 	}
 
-	internal unsafe static std.cu* mre(std.cv* self)
+	internal unsafe static std.cu* IosTie(std.cv* self)
 	{
 		return *(std.cu**)((byte*)self + 44);
 	}
 
-	internal unsafe static void mrf(std.cw* self)
+	internal unsafe static void StreambufLock(std.cw* self)
 	{
 		mno((std._Mutex*)((byte*)self + 4));
 	}

@@ -775,7 +775,7 @@ internal partial class Module1 {
             allocated = false;
         } else {
             if (jye(self) < _Capacity) {
-                jyg();
+                VisibleObjectVectorTooLong();
             } else {
                 *(VisibleObject****)((nint)self + 8) = jyj((std.jv*)((nint)self + 4), _Capacity);
                 *(int*)((nint)self + 12) = *(int*)((nint)self + 8);

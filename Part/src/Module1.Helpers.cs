@@ -264,16 +264,16 @@ internal unsafe partial class Module1 {
     internal static unsafe void ngo(std.oo* self, std.oo* _Right) {
         Debug.Assert(*(int*)self != 0 && *(int*)self == *(int*)_Right, "vector iterators incompatible");
     }
-    internal static void jyg() {
+    internal static void VisibleObjectVectorTooLong() {
         throw new InvalidOperationException("vector<T> too long");
     }
-    internal static void mld() {
+    internal static void FaceVectorTooLong() {
         throw new InvalidOperationException("vector<T> too long");
     }
-    internal static void nfb() {
+    internal static void VertexVectorTooLong() {
         throw new InvalidOperationException("vector<T> too long");
     }
-    internal static void fwn() {
+    internal static void StringTooLong() {
         throw new InvalidOperationException("string too long");
     }
     internal static unsafe VisibleObject*** jyu(uint _Count, int type) {
@@ -343,38 +343,38 @@ internal unsafe partial class Module1 {
         }
     }
     // basic_string: buffer or pointer at 8, size at 24, capacity at 28 (the buffer holds 15 chars).
-    internal static unsafe sbyte* gdy(std.ct* self) {
+    internal static unsafe sbyte* StringPointer(std.ct* self) {
         if ((uint)(*(int*)((nint)self + 28)) < 16u) {
             return (sbyte*)((nint)self + 8);
         }
         return (sbyte*)(*(int*)((nint)self + 8));
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ges(std.cf* self, uint _Newsize, [MarshalAs(UnmanagedType.U1)] bool _Trim) {
+    internal static unsafe bool StringGrow(std.cf* self, uint _Newsize, [MarshalAs(UnmanagedType.U1)] bool _Trim) {
         if (4294967294u < _Newsize) {
-            fwn();
+            StringTooLong();
         }
         if ((uint)(*(int*)((nint)self + 28)) < _Newsize) {
             sbyte* ptr = (sbyte*)@new(_Newsize + 1u);
-            memcpy(ptr, gdy((std.ct*)self), (uint)(*(int*)((nint)self + 24)) + 1u);
+            memcpy(ptr, StringPointer((std.ct*)self), (uint)(*(int*)((nint)self + 24)) + 1u);
             if (15u < (uint)(*(int*)((nint)self + 28))) {
                 delete((void*)(*(int*)((nint)self + 8)));
             }
             *(int*)((nint)self + 8) = (int)ptr;
             *(int*)((nint)self + 28) = (int)_Newsize;
         } else if (_Newsize == 0u) {
-            ger(self, 0u);
+            StringEos(self, 0u);
         }
         return 0u < _Newsize;
     }
-    internal static unsafe void ger(std.cf* self, uint _Newsize) {
+    internal static unsafe void StringEos(std.cf* self, uint _Newsize) {
         *(int*)((nint)self + 24) = (int)_Newsize;
-        *(gdy((std.ct*)self) + _Newsize) = 0;
+        *(StringPointer((std.ct*)self) + _Newsize) = 0;
     }
-    internal static unsafe void nep(std.cf* self, uint _Off, uint _Count, sbyte _Ch) {
-        CharTraitsAssign(gdy((std.ct*)self) + _Off, _Count, _Ch);
+    internal static unsafe void StringAssignChars(std.cf* self, uint _Off, uint _Count, sbyte _Ch) {
+        CharTraitsAssign(StringPointer((std.ct*)self) + _Off, _Count, _Ch);
     }
-    internal static int fvh() {
+    internal static int CharTraitsEof() {
         return -1;
     }
     internal static unsafe void IosBaseClear(std.ios_base* self, int _State, [MarshalAs(UnmanagedType.U1)] bool _Reraise) {
@@ -384,10 +384,10 @@ internal unsafe partial class Module1 {
             throw new System.IO.IOException((raised & 4) != 0 ? "ios_base::badbit set" : (raised & 2) != 0 ? "ios_base::failbit set" : "ios_base::eofbit set");
         }
     }
-    internal static unsafe void gbs(std.cv* self) {
+    internal static unsafe void IosDestructor(std.cv* self) {
         IosBaseDestructor((std.ios_base*)self);
     }
-    internal static unsafe void mqp(std.cm._Sentry_base* self) {
+    internal static unsafe void IstreamSentryBaseDestructor(std.cm._Sentry_base* self) {
         // The stream's basic_ios is a virtual base: its offset is the second entry of the vbtable.
         int istr = *(int*)self;
         std.cv* ios = (std.cv*)(istr + *(int*)(*(int*)istr + 4));
@@ -397,8 +397,8 @@ internal unsafe partial class Module1 {
     }
     // basic_streambuf: get/put first at 8/12, next at 24/28, count at 40/44, and their indirections
     // at 16/20, 32/36 and 48/52.
-    internal static unsafe void neu(std.cw* self) {
-        neu(self, (sbyte**)((nint)self + 8), (sbyte**)((nint)self + 24), (int*)((nint)self + 40), (sbyte**)((nint)self + 12), (sbyte**)((nint)self + 28), (int*)((nint)self + 44));
+    internal static unsafe void StreambufInit(std.cw* self) {
+        StreambufInit(self, (sbyte**)((nint)self + 8), (sbyte**)((nint)self + 24), (int*)((nint)self + 40), (sbyte**)((nint)self + 12), (sbyte**)((nint)self + 28), (int*)((nint)self + 44));
         *(int*)((nint)self + 8) = 0;
         *(int*)((nint)self + 12) = 0;
         *(int*)((nint)self + 24) = 0;
@@ -406,7 +406,7 @@ internal unsafe partial class Module1 {
         *(int*)((nint)self + 40) = 0;
         *(int*)((nint)self + 44) = 0;
     }
-    internal static unsafe void neu(std.cw* self, sbyte** _Gf, sbyte** _Gn, int* _Gc, sbyte** _Pf, sbyte** _Pn, int* _Pc) {
+    internal static unsafe void StreambufInit(std.cw* self, sbyte** _Gf, sbyte** _Gn, int* _Gc, sbyte** _Pf, sbyte** _Pn, int* _Pc) {
         *(int*)((nint)self + 16) = (int)_Gf;
         *(int*)((nint)self + 20) = (int)_Pf;
         *(int*)((nint)self + 32) = (int)_Gn;
@@ -415,7 +415,7 @@ internal unsafe partial class Module1 {
         *(int*)((nint)self + 52) = (int)_Pc;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ndi(std.of* self) {
+    internal static unsafe bool FilebufEndWrite(std.of* self) {
         // Nothing is pending unless a converter is set and something was written through it.
         if (*(int*)((nint)self + 60) == 0 || *(sbyte*)((nint)self + 65) == 0) {
             return true;
@@ -428,7 +428,7 @@ internal unsafe partial class Module1 {
         return null;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool mpc(std.codecvt_base* self) {
+    internal static unsafe bool CodecvtAlwaysNoconv(std.codecvt_base* self) {
         if (self == null) {
             return true;
         }
@@ -439,7 +439,7 @@ internal unsafe partial class Module1 {
     }
     internal static unsafe void nbr(std.od* self) {
     }
-    internal static unsafe void fxx(std.locale.facet* self) {
+    internal static unsafe void FacetIncref(std.locale.facet* self) {
         LockitConstructor(0);
         if (*(int*)((nint)self + 4) != -1) {
             *(int*)((nint)self + 4) = *(int*)((nint)self + 4) + 1;
@@ -453,7 +453,7 @@ internal unsafe partial class Module1 {
         *(int*)((nint)node + 4) = (int)self;
         ehu = node;
     }
-    internal static unsafe void qct(stdext.exception* self) {
+    internal static unsafe void ExceptionTidy(stdext.exception* self) {
         if (*(int*)((nint)self + 8) != 0) {
             free((void*)(*(int*)((nint)self + 4)));
         }

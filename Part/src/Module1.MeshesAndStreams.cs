@@ -404,10 +404,10 @@ internal partial class Module1
 		}
 		else
 		{
-			// Requests beyond the maximum count go to mld instead of allocating.
+			// Requests beyond the maximum count go to FaceVectorTooLong instead of allocating.
 			if (mla(self) < _Capacity)
 			{
-				mld();
+				FaceVectorTooLong();
 			}
 			else
 			{
@@ -688,18 +688,18 @@ internal partial class Module1
 		return (sbyte*)memset((void*)_First, _Ch, _Count);
 	}
 
-	internal unsafe static int mns(int* _Meta)
+	internal unsafe static int CharTraitsNotEof(int* _Meta)
 	{
 		int result;
 		while (true)
 		{
-			if (*_Meta != fvh())
+			if (*_Meta != CharTraitsEof())
 			{
 				result = *_Meta;
 			}
 			else
 			{
-				int num = ((fvh() == 0) ? 1 : 0);
+				int num = ((CharTraitsEof() == 0) ? 1 : 0);
 				result = num;
 			}
 			break;
@@ -778,7 +778,7 @@ internal partial class Module1
 	internal unsafe static std.locale* fye(std.locale* self)
 	{
 		*(int*)self = (int)LocaleInit();
-		fxx((std.locale.facet*)LocaleGetGlobalLocale());
+		FacetIncref((std.locale.facet*)LocaleGetGlobalLocale());
 		return self;
 	}
 
@@ -833,9 +833,9 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void mpy(std.cm.sentry* self)
+	internal unsafe static void IstreamSentryDestructor(std.cm.sentry* self)
 	{
-		mqp((std.cm._Sentry_base*)self);
+		IstreamSentryBaseDestructor((std.cm._Sentry_base*)self);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -889,9 +889,9 @@ internal partial class Module1
 		cup = 32;
 	}
 
-	internal unsafe static sbyte* mqj(std.ct* self)
+	internal unsafe static sbyte* StringCStr(std.ct* self)
 	{
-		return gdy(self);
+		return StringPointer(self);
 	}
 
 	internal unsafe static void IosSetState(std.cv* self, int _State, [MarshalAs(UnmanagedType.U1)] bool _Reraise)
@@ -954,13 +954,13 @@ internal partial class Module1
 	internal unsafe static void mzy(std.oc* self)
 	{
 		nbe((std.oc*)((byte*)self + 84));
-		gbs((std.cv*)((byte*)self + 84));
+		IosDestructor((std.cv*)((byte*)self + 84));
 	}
 
 	internal unsafe static void mzz(std.od* self)
 	{
 		nbr((std.od*)((byte*)self + 88));
-		gbs((std.cv*)((byte*)self + 88));
+		IosDestructor((std.cv*)((byte*)self + 88));
 	}
 
 	internal unsafe static void MultiVertexAllocate(MultiVertex* v)
@@ -1007,7 +1007,7 @@ internal partial class Module1
 	/// Sets the buffer of the open file. A null buffer with a zero count selects mode 4, and any
 	/// other request uses mode 0. Returns null if no file is open or setvbuf fails.
 	/// </summary>
-	internal unsafe static std.cw* nbn(std.of* self, sbyte* _Buffer, int _Count)
+	internal unsafe static std.cw* FilebufSetBuffer(std.of* self, sbyte* _Buffer, int _Count)
 	{
 		std.cw* result;
 		if (*(_iobuf**)((byte*)self + 76) != null)
@@ -1017,7 +1017,7 @@ internal partial class Module1
 			{
 				// After the buffer changes, the stream's buffer pointers are re-bound to the
 				// file's internal pointers.
-				ndh(self, *(_iobuf**)((byte*)self + 76), std.of._Initfl._Openfl);
+				FilebufInit(self, *(_iobuf**)((byte*)self + 76), std.of._Initfl._Openfl);
 				result = (std.cw*)self;
 				return result;
 			}
@@ -1026,9 +1026,9 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void nbp(std.of* self, std.locale* _Loc)
+	internal unsafe static void FilebufImbue(std.of* self, std.locale* _Loc)
 	{
-		ndj(self, nha(_Loc));
+		FilebufInitConverter(self, nha(_Loc));
 	}
 
 	internal unsafe static uint nbu(std.oe* self)
@@ -1095,33 +1095,33 @@ internal partial class Module1
 		jmw((std._Iterator_base*)self);
 	}
 
-	internal unsafe static std.cf* ncp(std.cf* self, uint _Count, sbyte _Ch)
+	internal unsafe static std.cf* StringAppend(std.cf* self, uint _Count, sbyte _Ch)
 	{
-		// Throws through fwn when adding _Count would reach or pass the maximum size. The distance
+		// Throws through StringTooLong when adding _Count would reach or pass the maximum size. The distance
 		// to the maximum is computed as -1 - size, which is uint.MaxValue - size.
 		if (unchecked((uint)(-1 - *(int*)((byte*)self + 24))) <= _Count)
 		{
-			fwn();
+			StringTooLong();
 		}
 		// Appending zero characters leaves the string unchanged.
 		if (0u < _Count)
 		{
 			uint num = unchecked((uint)(*(int*)((byte*)self + 24)) + _Count);
-			if (ges(self, num, false))
+			if (StringGrow(self, num, false))
 			{
-				nep(self, (uint)(*(int*)((byte*)self + 24)), _Count, _Ch);
-				ger(self, num);
+				StringAssignChars(self, (uint)(*(int*)((byte*)self + 24)), _Count, _Ch);
+				StringEos(self, num);
 			}
 		}
 		return self;
 	}
 
-	internal unsafe static sbyte ncs(std.cv* self)
+	internal unsafe static sbyte IosFill(std.cv* self)
 	{
 		return *(sbyte*)((int)self + 48);
 	}
 
-	internal unsafe static std.da* geo(std.da* self, int _State, long _Fileposition)
+	internal unsafe static std.da* FilePositionConstructor(std.da* self, int _State, long _Fileposition)
 	{
 		*(int*)self = 0;
 		*(long*)((byte*)self + 8) = _Fileposition;
@@ -1129,17 +1129,17 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static int ndb(std.da* self)
+	internal unsafe static int FilePositionState(std.da* self)
 	{
 		return *(int*)((byte*)self + 16);
 	}
 
-	internal unsafe static long ndc(std.da* self)
+	internal unsafe static long FilePositionSeekPos(std.da* self)
 	{
 		return *(long*)((byte*)self + 8);
 	}
 
-	internal unsafe static int ndd(std.da* self)
+	internal unsafe static int FilePositionOffset(std.da* self)
 	{
 		// Adds the 32-bit offset at offset 0 to the low 32 bits of the 64-bit file position; any
 		// high bits are dropped.
@@ -1150,7 +1150,7 @@ internal partial class Module1
 	/// Closes the file. Returns null if no file was open, if flushing failed, or if fclose failed.
 	/// The stream state is always reset to closed afterwards, even on failure.
 	/// </summary>
-	internal unsafe static std.of* ndg(std.of* self)
+	internal unsafe static std.of* FilebufClose(std.of* self)
 	{
 		std.of* result = self;
 		if (*(_iobuf**)((byte*)self + 76) == null)
@@ -1159,7 +1159,7 @@ internal partial class Module1
 		}
 		else
 		{
-			if (!ndi(self))
+			if (!FilebufEndWrite(self))
 			{
 				result = null;
 			}
@@ -1168,17 +1168,17 @@ internal partial class Module1
 				result = null;
 			}
 		}
-		ndh(self, null, std.of._Initfl._Closefl);
+		FilebufInit(self, null, std.of._Initfl._Closefl);
 		return result;
 	}
 
-	internal unsafe static void ndh(std.of* self, _iobuf* _File, std.of._Initfl _Which)
+	internal unsafe static void FilebufInit(std.of* self, _iobuf* _File, std.of._Initfl _Which)
 	{
 		// The flag at offset 72 is set only when a file is being opened; closing clears it.
 		bool closeOnExit = _Which == std.of._Initfl._Openfl;
 		*(sbyte*)((byte*)self + 72) = (sbyte)(closeOnExit ? 1 : 0);
 		*(sbyte*)((byte*)self + 65) = 0;
-		neu((std.cw*)self);
+		StreambufInit((std.cw*)self);
 		// Points the stream's get and put areas straight at the FILE's buffer fields: base at
 		// offset 8, current pointer at offset 0 and count at offset 4. With a null file the buffer
 		// pointers stay cleared.
@@ -1187,26 +1187,26 @@ internal partial class Module1
 			sbyte** bufferBase = (sbyte**)((byte*)_File + 8);
 			sbyte** bufferPtr = (sbyte**)_File;
 			int* count = (int*)((byte*)_File + 4);
-			neu((std.cw*)self, bufferBase, bufferPtr, count, bufferBase, bufferPtr, count);
+			StreambufInit((std.cw*)self, bufferBase, bufferPtr, count, bufferBase, bufferPtr, count);
 		}
 		*(_iobuf**)((byte*)self + 76) = _File;
 		*(int*)((byte*)self + 68) = cxk;
 		*(int*)((byte*)self + 60) = 0;
 	}
 
-	internal unsafe static void ndj(std.of* self, std.ou* _Newpcvt)
+	internal unsafe static void FilebufInitConverter(std.of* self, std.ou* _Newpcvt)
 	{
-		// A converter for which mpc returns true is not stored, and the slot at offset 60 becomes
+		// A converter for which CodecvtAlwaysNoconv returns true is not stored, and the slot at offset 60 becomes
 		// null. Any other converter is kept, and the buffer pointers are reset so that no
 		// unconverted data is read directly.
-		if (mpc((std.codecvt_base*)_Newpcvt))
+		if (CodecvtAlwaysNoconv((std.codecvt_base*)_Newpcvt))
 		{
 			*(std.ou**)((byte*)self + 60) = null;
 		}
 		else
 		{
 			*(std.ou**)((byte*)self + 60) = _Newpcvt;
-			neu((std.cw*)self);
+			StreambufInit((std.cw*)self);
 		}
 	}
 
@@ -1239,7 +1239,7 @@ internal partial class Module1
 		{
 			if (ney(self) < _Capacity)
 			{
-				nfb();
+				VertexVectorTooLong();
 			}
 			else
 			{
@@ -1290,7 +1290,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static std.ms* ndx(std.ms* self, std.cw* _Sb)
+	internal unsafe static std.ms* OstreambufIteratorConstructor(std.ms* self, std.cw* _Sb)
 	{
 		*(sbyte*)self = 0;
 		*(std.cw**)((byte*)self + 4) = _Sb;
@@ -1298,12 +1298,12 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ndy(std.ms* self)
+	internal unsafe static bool OstreambufIteratorFailed(std.ms* self)
 	{
 		return *(byte*)self != 0;
 	}
 
-	internal unsafe static std.mt* nec(std.mt* self, std.cw* _Sb)
+	internal unsafe static std.mt* IstreambufIteratorConstructor(std.mt* self, std.cw* _Sb)
 	{
 		*(std.cw**)self = _Sb;
 		// The flag at offset 4 is set when no stream buffer is given, which marks the iterator as

@@ -1086,12 +1086,12 @@ internal partial class Module1
 
   internal static unsafe void HandleBadException(stdext.bad_exception* a)
   {
-    qct((stdext.exception*)a);
+    ExceptionTidy((stdext.exception*)a);
   }
 
   internal static unsafe void HandleBadAlloc(stdext.bad_alloc* a)
   {
-    qct((stdext.exception*)a);
+    ExceptionTidy((stdext.exception*)a);
   }
 
   internal static unsafe void AssertWide(ushort* message, ushort* @file, uint line)

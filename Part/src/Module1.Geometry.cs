@@ -588,12 +588,12 @@ internal partial class Module1 {
     /// <summary>
     /// Resets the container link and the next-iterator link, so the iterator starts detached.
     /// </summary>
-    internal static unsafe std._Iterator_base* fvk(std._Iterator_base* self) {
+    internal static unsafe std._Iterator_base* IteratorBaseConstructor(std._Iterator_base* self) {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         return self;
     }
-    internal static unsafe std._Container_base_secure* jmx(std._Iterator_base* self) {
+    internal static unsafe std._Container_base_secure* IteratorContainer(std._Iterator_base* self) {
         return *(std._Container_base_secure**)self;
     }
     /// <summary>
@@ -601,7 +601,7 @@ internal partial class Module1 {
     /// nonzero.
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool jmy(std._Iterator_base* self) {
+    internal static unsafe bool IteratorHasContainer(std._Iterator_base* self) {
         int hasContainer;
         if (*(int*)self != 0) {
             hasContainer = 1;
@@ -625,27 +625,27 @@ internal partial class Module1 {
     internal static unsafe void joj() {
         aka = 0;
     }
-    internal static unsafe void jwv(std.jq* self) {
-        jwx((std.jr*)self);
+    internal static unsafe void VisibleObjectIteratorDestructor(std.jq* self) {
+        VisibleObjectConstIteratorDestructor((std.jr*)self);
     }
-    internal static unsafe void jwx(std.jr* self) {
-        jwz((std.js*)self);
-    }
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.js* jwy(std.js* self, std.js* other) {
-        jxa((std.jt*)self, (std.jt*)other);
-        return self;
-    }
-    internal static unsafe void jwz(std.js* self) {
-        jxb((std.jt*)self);
+    internal static unsafe void VisibleObjectConstIteratorDestructor(std.jr* self) {
+        VisibleObjectRanitDestructor((std.js*)self);
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.jt* jxa(std.jt* self, std.jt* other) {
-        fvk((std._Iterator_base*)self, (std._Iterator_base*)other);
+    internal static unsafe std.js* VisibleObjectRanitConstructor(std.js* self, std.js* other) {
+        VisibleObjectIteratorBaseConstructor((std.jt*)self, (std.jt*)other);
         return self;
     }
-    internal static unsafe void jxb(std.jt* self) {
-        jmw((std._Iterator_base*)self);
+    internal static unsafe void VisibleObjectRanitDestructor(std.js* self) {
+        VisibleObjectIteratorBaseDestructor((std.jt*)self);
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.jt* VisibleObjectIteratorBaseConstructor(std.jt* self, std.jt* other) {
+        IteratorBaseConstructor((std._Iterator_base*)self, (std._Iterator_base*)other);
+        return self;
+    }
+    internal static unsafe void VisibleObjectIteratorBaseDestructor(std.jt* self) {
+        IteratorOrphan((std._Iterator_base*)self);
     }
     /// <summary>
     /// The pixel format is set up only once, on the first call, after which the flag at offset 96
@@ -742,21 +742,21 @@ internal partial class Module1 {
     /// Computes (end - start) &gt;&gt; 2 on 4-byte pointer slots. For example, a 40-byte span holds
     /// 10 elements.
     /// </summary>
-    internal static unsafe uint jxl(std.ju* self) {
+    internal static unsafe uint VisibleObjectVectorSize(std.ju* self) {
         return (uint)(*(int*)((nint)self + 12) - *(int*)((nint)self + 8) >> 2);
     }
-    internal static unsafe void jxq(std.jx* self) {
-        jyb((std.jy*)self);
+    internal static unsafe void VisibleObjectVectorValDestructor(std.jx* self) {
+        VisibleObjectContainerBaseDestructor((std.jy*)self);
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.jq* jxr(std.jq* self, std.jq* other) {
-        jww((std.jr*)self, (std.jr*)other);
+    internal static unsafe std.jq* VisibleObjectIteratorConstructor(std.jq* self, std.jq* other) {
+        VisibleObjectConstIteratorConstructor((std.jr*)self, (std.jr*)other);
         return self;
     }
     /// <summary>
     /// A vector with no storage reports a capacity of 0 without touching the other fields.
     /// </summary>
-    internal static unsafe uint jxs(std.ju* self) {
+    internal static unsafe uint VisibleObjectVectorCapacity(std.ju* self) {
         int capacity;
         if (*(int*)((nint)self + 8) == 0) {
             capacity = 0;
@@ -766,7 +766,7 @@ internal partial class Module1 {
         return (uint)capacity;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool jxv(std.ju* self, uint _Capacity) {
+    internal static unsafe bool VisibleObjectVectorBuy(std.ju* self, uint _Capacity) {
         *(int*)((nint)self + 8) = 0;
         *(int*)((nint)self + 12) = 0;
         *(int*)((nint)self + 16) = 0;
@@ -774,10 +774,10 @@ internal partial class Module1 {
         if (_Capacity == 0u) {
             allocated = false;
         } else {
-            if (jye(self) < _Capacity) {
+            if (VisibleObjectVectorMaxSize(self) < _Capacity) {
                 VisibleObjectVectorTooLong();
             } else {
-                *(VisibleObject****)((nint)self + 8) = jyj((std.jv*)((nint)self + 4), _Capacity);
+                *(VisibleObject****)((nint)self + 8) = VisibleObjectAllocatorAllocate((std.jv*)((nint)self + 4), _Capacity);
                 *(int*)((nint)self + 12) = *(int*)((nint)self + 8);
                 *(int*)((nint)self + 16) = *(int*)((nint)self + 8) + (int)_Capacity * 4;
             }
@@ -785,18 +785,18 @@ internal partial class Module1 {
         }
         return allocated;
     }
-    internal static unsafe void jxw(std.ju* self, VisibleObject*** _First, VisibleObject*** _Last) {
-        jyp(_First, _Last, (std.jv*)((nint)self + 4));
+    internal static unsafe void VisibleObjectVectorDestroy(std.ju* self, VisibleObject*** _First, VisibleObject*** _Last) {
+        VisibleObjectDestroyRange(_First, _Last, (std.jv*)((nint)self + 4));
     }
     /// <summary>
     /// Destroys the elements, returns the block and resets all three pointers. Calling this on an
     /// empty vector just leaves it zeroed.
     /// </summary>
-    internal static unsafe void jxx(std.ju* self) {
+    internal static unsafe void VisibleObjectVectorTidy(std.ju* self) {
         if (*(int*)((nint)self + 8) != 0) {
-            fvo((std._Container_base_secure*)self);
-            jxw(self, *(VisibleObject****)((nint)self + 8), *(VisibleObject****)((nint)self + 12));
-            jyi((std.jv*)((nint)self + 4), *(VisibleObject****)((nint)self + 8), (uint)(*(int*)((nint)self + 16) - *(int*)((nint)self + 8) >> 2));
+            ContainerOrphanAll((std._Container_base_secure*)self);
+            VisibleObjectVectorDestroy(self, *(VisibleObject****)((nint)self + 8), *(VisibleObject****)((nint)self + 12));
+            VisibleObjectAllocatorDeallocate((std.jv*)((nint)self + 4), *(VisibleObject****)((nint)self + 8), (uint)(*(int*)((nint)self + 16) - *(int*)((nint)self + 8) >> 2));
         }
         *(int*)((nint)self + 8) = 0;
         *(int*)((nint)self + 12) = 0;
@@ -805,62 +805,62 @@ internal partial class Module1 {
     /// <summary>
     /// Returns the slot just past the last one filled, `_Count` × 4 bytes after `_Ptr`.
     /// </summary>
-    internal static unsafe VisibleObject*** jxy(std.ju* self, VisibleObject*** _Ptr, uint _Count, VisibleObject*** _Val) {
-        jyq(_Ptr, _Count, _Val, (std.jv*)((nint)self + 4));
+    internal static unsafe VisibleObject*** VisibleObjectVectorFill(std.ju* self, VisibleObject*** _Ptr, uint _Count, VisibleObject*** _Val) {
+        VisibleObjectUninitializedFill(_Ptr, _Count, _Val, (std.jv*)((nint)self + 4));
         return (VisibleObject***)((nint)_Ptr + (int)(_Count * 4u));
     }
-    internal static unsafe void jyb(std.jy* self) {
-        fvj((std._Container_base_secure*)self);
+    internal static unsafe void VisibleObjectContainerBaseDestructor(std.jy* self) {
+        ContainerBaseDestructor((std._Container_base_secure*)self);
     }
-    internal static unsafe std.jv* jyc(std.jv* self) {
+    internal static unsafe std.jv* VisibleObjectAllocatorConstructor(std.jv* self) {
         return self;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.jv* jyc(std.jv* self, std.jv* other) {
+    internal static unsafe std.jv* VisibleObjectAllocatorConstructor(std.jv* self, std.jv* other) {
         return self;
     }
-    internal static unsafe std.jq* jxr(std.jq* self, VisibleObject*** _Ptr, std._Container_base_secure* _Pvector) {
-        jww((std.jr*)self, _Ptr, _Pvector);
+    internal static unsafe std.jq* VisibleObjectIteratorConstructor(std.jq* self, VisibleObject*** _Ptr, std._Container_base_secure* _Pvector) {
+        VisibleObjectConstIteratorConstructor((std.jr*)self, _Ptr, _Pvector);
         return self;
     }
-    internal static unsafe std.jq* jyd(std.jq* self, int _Off) {
-        jyk((std.jr*)self, _Off);
+    internal static unsafe std.jq* VisibleObjectIteratorAdvance(std.jq* self, int _Off) {
+        VisibleObjectConstIteratorAdvance((std.jr*)self, _Off);
         return self;
     }
-    internal static unsafe uint jye(std.ju* self) {
-        return jym((std.jv*)((nint)self + 4));
+    internal static unsafe uint VisibleObjectVectorMaxSize(std.ju* self) {
+        return VisibleObjectAllocatorMaxSize((std.jv*)((nint)self + 4));
     }
-    internal static unsafe std.jy* jyh(std.jy* self, std.jv* allocator) {
-        fvi((std._Container_base_secure*)self);
+    internal static unsafe std.jy* VisibleObjectContainerBaseConstructor(std.jy* self, std.jv* allocator) {
+        ContainerBaseConstructor((std._Container_base_secure*)self);
         return self;
     }
-    internal static unsafe void jyi(std.jv* self, VisibleObject*** _Ptr, uint count) {
+    internal static unsafe void VisibleObjectAllocatorDeallocate(std.jv* self, VisibleObject*** _Ptr, uint count) {
         delete((void*)_Ptr);
     }
-    internal static unsafe VisibleObject*** jyj(std.jv* self, uint _Count) {
-        return jyu(_Count, 0);
+    internal static unsafe VisibleObject*** VisibleObjectAllocatorAllocate(std.jv* self, uint _Count) {
+        return VisibleObjectAllocate(_Count, 0);
     }
     /// <summary>
     /// Gives the distance in elements, not bytes, between two iterators. Both must refer to the
     /// same container.
     /// </summary>
-    internal static unsafe int jyl(std.jr* self, std.jr* _Right) {
-        jyn(self, _Right);
+    internal static unsafe int VisibleObjectConstIteratorDistance(std.jr* self, std.jr* _Right) {
+        VisibleObjectConstIteratorCheckCompatible(self, _Right);
         return *(int*)((nint)self + 8) - *(int*)((nint)_Right + 8) >> 2;
     }
-    internal static unsafe std.js* jwy(std.js* self) {
-        jxa((std.jt*)self);
+    internal static unsafe std.js* VisibleObjectRanitConstructor(std.js* self) {
+        VisibleObjectIteratorBaseConstructor((std.jt*)self);
         return self;
     }
-    internal static unsafe std.jt* jxa(std.jt* self) {
-        fvk((std._Iterator_base*)self);
+    internal static unsafe std.jt* VisibleObjectIteratorBaseConstructor(std.jt* self) {
+        IteratorBaseConstructor((std._Iterator_base*)self);
         return self;
     }
     /// <summary>
     /// Caps the element count at 1073741823, so that count × 4 bytes still fits in 32 bits. The
     /// fallback to 1 applies only if that cap were 0.
     /// </summary>
-    internal static unsafe uint jym(std.jv* self) {
+    internal static unsafe uint VisibleObjectAllocatorMaxSize(std.jv* self) {
         uint maxCount = 1073741823u;
         uint count;
         if (0u < maxCount) {
@@ -870,43 +870,43 @@ internal partial class Module1 {
         }
         return count;
     }
-    internal static unsafe VisibleObject*** jyr(std.ju* self, VisibleObject*** _First, VisibleObject*** _Last, VisibleObject*** _Ptr) {
-        return jza(_First, _Last, _Ptr, (std.jv*)((nint)self + 4));
+    internal static unsafe VisibleObject*** VisibleObjectVectorCopy(std.ju* self, VisibleObject*** _First, VisibleObject*** _Last, VisibleObject*** _Ptr) {
+        return VisibleObjectUninitializedCopy(_First, _Last, _Ptr, (std.jv*)((nint)self + 4));
     }
-    internal static unsafe VisibleObject*** jyv(VisibleObject**** _It) {
+    internal static unsafe VisibleObject*** VisibleObjectCheckedBase(VisibleObject**** _It) {
         VisibleObject*** result;
         std._Unchanged_checked_iterator_base_type_tag tag = default(std._Unchanged_checked_iterator_base_type_tag);
-        result = jyv(_It, tag);
+        result = VisibleObjectCheckedBase(_It, tag);
         return result;
     }
-    internal static unsafe std.random_access_iterator_tag* jyw(std.random_access_iterator_tag* self, VisibleObject**** first, VisibleObject**** last) {
+    internal static unsafe std.random_access_iterator_tag* VisibleObjectRandomIterator(std.random_access_iterator_tag* self, VisibleObject**** first, VisibleObject**** last) {
         return self;
     }
-    internal static unsafe std._Scalar_ptr_iterator_tag jyx(VisibleObject**** first, VisibleObject**** last) {
+    internal static unsafe std._Scalar_ptr_iterator_tag VisibleObjectPointerCategory(VisibleObject**** first, VisibleObject**** last) {
         return default(std._Scalar_ptr_iterator_tag);
     }
-    internal static unsafe void jyp(VisibleObject*** _First, VisibleObject*** _Last, std.jv* _Al, std._Scalar_ptr_iterator_tag pointerTag) {
+    internal static unsafe void VisibleObjectDestroyRange(VisibleObject*** _First, VisibleObject*** _Last, std.jv* _Al, std._Scalar_ptr_iterator_tag pointerTag) {
     }
-    internal static unsafe void jyz(VisibleObject*** _First, uint _Count, VisibleObject*** _Val, std.jv* allocator, std._Scalar_ptr_iterator_tag pointerTag, std._Range_checked_iterator_tag checkedTag) {
-        jzg(_First, _Count, _Val);
+    internal static unsafe void VisibleObjectUninitializedFill(VisibleObject*** _First, uint _Count, VisibleObject*** _Val, std.jv* allocator, std._Scalar_ptr_iterator_tag pointerTag, std._Range_checked_iterator_tag checkedTag) {
+        VisibleObjectFill(_First, _Count, _Val);
     }
-    internal static unsafe std._Undefined_move_tag jzc(VisibleObject**** iterator) {
+    internal static unsafe std._Undefined_move_tag VisibleObjectMoveCategory(VisibleObject**** iterator) {
         return default(std._Undefined_move_tag);
     }
-    internal static unsafe VisibleObject*** jyv(VisibleObject**** _It, std._Unchanged_checked_iterator_base_type_tag baseTypeTag) {
+    internal static unsafe VisibleObject*** VisibleObjectCheckedBase(VisibleObject**** _It, std._Unchanged_checked_iterator_base_type_tag baseTypeTag) {
         return *_It;
     }
-    internal static unsafe VisibleObject*** jzh(VisibleObject*** _First, VisibleObject*** _Last, VisibleObject*** _Dest, std.jv* _Al, std._Undefined_move_tag moveTag, std._Range_checked_iterator_tag checkedTag) {
-        return jzm(_First, _Last, _Dest, _Al);
+    internal static unsafe VisibleObject*** VisibleObjectUninitializedCopy(VisibleObject*** _First, VisibleObject*** _Last, VisibleObject*** _Dest, std.jv* _Al, std._Undefined_move_tag moveTag, std._Range_checked_iterator_tag checkedTag) {
+        return VisibleObjectCopyElements(_First, _Last, _Dest, _Al);
     }
-    internal static unsafe std.random_access_iterator_tag* jzj(std.random_access_iterator_tag* self, VisibleObject**** iterator) {
+    internal static unsafe std.random_access_iterator_tag* VisibleObjectIteratorCategory(std.random_access_iterator_tag* self, VisibleObject**** iterator) {
         return self;
     }
     /// <summary>
     /// Copies the same 4-byte value into each of `_Count` consecutive slots. A count of 0 writes
     /// nothing.
     /// </summary>
-    internal static unsafe void jzl(VisibleObject*** _First, uint _Count, VisibleObject*** _Val, std._Range_checked_iterator_tag checkedTag) {
+    internal static unsafe void VisibleObjectFill(VisibleObject*** _First, uint _Count, VisibleObject*** _Val, std._Range_checked_iterator_tag checkedTag) {
         while (0u < _Count) {
             *(int*)_First = *(int*)_Val;
             _Count = _Count - 1u;

@@ -189,35 +189,35 @@ internal unsafe partial class Module1 {
         return SetPixelFormat(hdc, format, &pfd);
     }
     // Checked iterators: container at 0, next iterator at 4; a container holds its first iterator at 0.
-    internal static unsafe std._Container_base_secure* fvi(std._Container_base_secure* self) {
+    internal static unsafe std._Container_base_secure* ContainerBaseConstructor(std._Container_base_secure* self) {
         *(int*)self = 0;
         return self;
     }
-    internal static unsafe void fvj(std._Container_base_secure* self) {
-        fvo(self);
+    internal static unsafe void ContainerBaseDestructor(std._Container_base_secure* self) {
+        ContainerOrphanAll(self);
     }
-    internal static unsafe void fvo(std._Container_base_secure* self) {
+    internal static unsafe void ContainerOrphanAll(std._Container_base_secure* self) {
         for (int it = *(int*)self; it != 0; it = *(int*)(it + 4)) {
             *(int*)it = 0;
         }
         *(int*)self = 0;
     }
-    internal static unsafe std._Iterator_base* fvk(std._Iterator_base* self, std._Iterator_base* other) {
-        fvk(self);
-        IteratorAdopt(self, jmx(other));
+    internal static unsafe std._Iterator_base* IteratorBaseConstructor(std._Iterator_base* self, std._Iterator_base* other) {
+        IteratorBaseConstructor(self);
+        IteratorAdopt(self, IteratorContainer(other));
         return self;
     }
     internal static unsafe void IteratorAdopt(std._Iterator_base* self, std._Container_base_secure* container) {
-        jmw(self);
+        IteratorOrphan(self);
         if (container != null) {
             *(std._Container_base_secure**)self = container;
             *(int*)((nint)self + 4) = *(int*)container;
             *(int*)container = (int)self;
         }
     }
-    internal static unsafe void jmw(std._Iterator_base* self) {
-        if (jmx(self) != null) {
-            int* next = (int*)jmx(self);
+    internal static unsafe void IteratorOrphan(std._Iterator_base* self) {
+        if (IteratorContainer(self) != null) {
+            int* next = (int*)IteratorContainer(self);
             while (*next != 0 && *next != (int)self) {
                 next = (int*)(*next + 4);
             }
@@ -227,41 +227,41 @@ internal unsafe partial class Module1 {
             *(int*)self = 0;
         }
     }
-    internal static unsafe std.jr* jww(std.jr* self, std.jr* other) {
-        jwy((std.js*)self, (std.js*)other);
+    internal static unsafe std.jr* VisibleObjectConstIteratorConstructor(std.jr* self, std.jr* other) {
+        VisibleObjectRanitConstructor((std.js*)self, (std.js*)other);
         *(int*)((nint)self + 8) = *(int*)((nint)other + 8);
         return self;
     }
-    internal static unsafe std.jr* jww(std.jr* self, VisibleObject*** _Ptr, std._Container_base_secure* _Pvector) {
-        jwy((std.js*)self);
+    internal static unsafe std.jr* VisibleObjectConstIteratorConstructor(std.jr* self, VisibleObject*** _Ptr, std._Container_base_secure* _Pvector) {
+        VisibleObjectRanitConstructor((std.js*)self);
         IteratorAdopt((std._Iterator_base*)self, _Pvector);
         *(VisibleObject****)((nint)self + 8) = _Ptr;
         return self;
     }
-    internal static unsafe void jyk(std.jr* self, int _Off) {
+    internal static unsafe void VisibleObjectConstIteratorAdvance(std.jr* self, int _Off) {
         *(int*)((nint)self + 8) = *(int*)((nint)self + 8) + _Off * 4;
     }
-    internal static unsafe void jyn(std.jr* self, std.jr* _Right) {
+    internal static unsafe void VisibleObjectConstIteratorCheckCompatible(std.jr* self, std.jr* _Right) {
         Debug.Assert(*(int*)self != 0 && *(int*)self == *(int*)_Right, "vector iterators incompatible");
     }
-    internal static unsafe std.md* mkj(std.md* self, std.md* other) {
-        mkl((std.me*)self, (std.me*)other);
+    internal static unsafe std.md* FaceConstIteratorConstructor(std.md* self, std.md* other) {
+        FaceRanitConstructor((std.me*)self, (std.me*)other);
         *(int*)((nint)self + 8) = *(int*)((nint)other + 8);
         return self;
     }
-    internal static unsafe std.md* mkj(std.md* self, D3DFaceGL** _Ptr, std._Container_base_secure* _Pvector) {
-        mkl((std.me*)self);
+    internal static unsafe std.md* FaceConstIteratorConstructor(std.md* self, D3DFaceGL** _Ptr, std._Container_base_secure* _Pvector) {
+        FaceRanitConstructor((std.me*)self);
         IteratorAdopt((std._Iterator_base*)self, _Pvector);
         *(D3DFaceGL***)((nint)self + 8) = _Ptr;
         return self;
     }
-    internal static unsafe void mln(std.md* self, int _Off) {
+    internal static unsafe void FaceConstIteratorAdvance(std.md* self, int _Off) {
         *(int*)((nint)self + 8) = *(int*)((nint)self + 8) + _Off * 4;
     }
-    internal static unsafe void mlm(std.md* self, std.md* _Right) {
+    internal static unsafe void FaceConstIteratorCheckCompatible(std.md* self, std.md* _Right) {
         Debug.Assert(*(int*)self != 0 && *(int*)self == *(int*)_Right, "vector iterators incompatible");
     }
-    internal static unsafe void ngo(std.oo* self, std.oo* _Right) {
+    internal static unsafe void VertexConstIteratorCheckCompatible(std.oo* self, std.oo* _Right) {
         Debug.Assert(*(int*)self != 0 && *(int*)self == *(int*)_Right, "vector iterators incompatible");
     }
     internal static void VisibleObjectVectorTooLong() {
@@ -276,22 +276,22 @@ internal unsafe partial class Module1 {
     internal static void StringTooLong() {
         throw new InvalidOperationException("string too long");
     }
-    internal static unsafe VisibleObject*** jyu(uint _Count, int type) {
+    internal static unsafe VisibleObject*** VisibleObjectAllocate(uint _Count, int type) {
         return (VisibleObject***)@new(_Count * 4u);
     }
-    internal static unsafe void jyp(VisibleObject*** _First, VisibleObject*** _Last, std.jv* _Al) {
-        jyp(_First, _Last, _Al, jyx(&_First, &_Last));
+    internal static unsafe void VisibleObjectDestroyRange(VisibleObject*** _First, VisibleObject*** _Last, std.jv* _Al) {
+        VisibleObjectDestroyRange(_First, _Last, _Al, VisibleObjectPointerCategory(&_First, &_Last));
     }
-    internal static unsafe void jyq(VisibleObject*** _Ptr, uint _Count, VisibleObject*** _Val, std.jv* _Al) {
-        jyz(_Ptr, _Count, _Val, _Al, jyx(&_Ptr, &_Ptr), default(std._Range_checked_iterator_tag));
+    internal static unsafe void VisibleObjectUninitializedFill(VisibleObject*** _Ptr, uint _Count, VisibleObject*** _Val, std.jv* _Al) {
+        VisibleObjectUninitializedFill(_Ptr, _Count, _Val, _Al, VisibleObjectPointerCategory(&_Ptr, &_Ptr), default(std._Range_checked_iterator_tag));
     }
-    internal static unsafe void jzg(VisibleObject*** _First, uint _Count, VisibleObject*** _Val) {
-        jzl(_First, _Count, _Val, default(std._Range_checked_iterator_tag));
+    internal static unsafe void VisibleObjectFill(VisibleObject*** _First, uint _Count, VisibleObject*** _Val) {
+        VisibleObjectFill(_First, _Count, _Val, default(std._Range_checked_iterator_tag));
     }
-    internal static unsafe VisibleObject*** jza(VisibleObject*** _First, VisibleObject*** _Last, VisibleObject*** _Ptr, std.jv* _Al) {
-        return jzh(_First, _Last, _Ptr, _Al, jzc(&_First), default(std._Range_checked_iterator_tag));
+    internal static unsafe VisibleObject*** VisibleObjectUninitializedCopy(VisibleObject*** _First, VisibleObject*** _Last, VisibleObject*** _Ptr, std.jv* _Al) {
+        return VisibleObjectUninitializedCopy(_First, _Last, _Ptr, _Al, VisibleObjectMoveCategory(&_First), default(std._Range_checked_iterator_tag));
     }
-    internal static unsafe VisibleObject*** jzm(VisibleObject*** _First, VisibleObject*** _Last, VisibleObject*** _Dest, std.jv* _Al) {
+    internal static unsafe VisibleObject*** VisibleObjectCopyElements(VisibleObject*** _First, VisibleObject*** _Last, VisibleObject*** _Dest, std.jv* _Al) {
         while (_First != _Last) {
             *(int*)_Dest = *(int*)_First;
             _First = (VisibleObject***)((nint)_First + 4);
@@ -299,25 +299,25 @@ internal unsafe partial class Module1 {
         }
         return _Dest;
     }
-    internal static unsafe D3DFaceGL** mkf(std.lx* self, uint _Pos) {
+    internal static unsafe D3DFaceGL** FaceVectorAt(std.lx* self, uint _Pos) {
         return (D3DFaceGL**)(*(int*)((nint)self + 8) + (int)(_Pos * 4u));
     }
-    internal static unsafe D3DFaceGL** mlu(uint _Count, int type) {
+    internal static unsafe D3DFaceGL** FaceAllocate(uint _Count, int type) {
         return (D3DFaceGL**)@new(_Count * 4u);
     }
-    internal static unsafe void mlq(D3DFaceGL** _First, D3DFaceGL** _Last, std.ly* _Al) {
-        mlq(_First, _Last, _Al, mlv(&_First, &_Last));
+    internal static unsafe void FaceDestroyRange(D3DFaceGL** _First, D3DFaceGL** _Last, std.ly* _Al) {
+        FaceDestroyRange(_First, _Last, _Al, FacePointerCategory(&_First, &_Last));
     }
-    internal static unsafe void mlp(D3DFaceGL** _Ptr, uint _Count, D3DFaceGL** _Val, std.ly* _Al) {
-        mlw(_Ptr, _Count, _Val, _Al, mlv(&_Ptr, &_Ptr), default(std._Range_checked_iterator_tag));
+    internal static unsafe void FaceUninitializedFill(D3DFaceGL** _Ptr, uint _Count, D3DFaceGL** _Val, std.ly* _Al) {
+        FaceUninitializedFill(_Ptr, _Count, _Val, _Al, FacePointerCategory(&_Ptr, &_Ptr), default(std._Range_checked_iterator_tag));
     }
-    internal static unsafe void mme(D3DFaceGL** _First, uint _Count, D3DFaceGL** _Val) {
-        mmj(_First, _Count, _Val, default(std._Range_checked_iterator_tag));
+    internal static unsafe void FaceFill(D3DFaceGL** _First, uint _Count, D3DFaceGL** _Val) {
+        FaceFill(_First, _Count, _Val, default(std._Range_checked_iterator_tag));
     }
-    internal static unsafe D3DFaceGL** mlx(D3DFaceGL** _First, D3DFaceGL** _Last, D3DFaceGL** _Ptr, std.ly* _Al) {
-        return mmf(_First, _Last, _Ptr, _Al, mmb(&_First), default(std._Range_checked_iterator_tag));
+    internal static unsafe D3DFaceGL** FaceUninitializedCopy(D3DFaceGL** _First, D3DFaceGL** _Last, D3DFaceGL** _Ptr, std.ly* _Al) {
+        return FaceUninitializedCopy(_First, _Last, _Ptr, _Al, FaceMoveCategory(&_First), default(std._Range_checked_iterator_tag));
     }
-    internal static unsafe D3DFaceGL** mmk(D3DFaceGL** _First, D3DFaceGL** _Last, D3DFaceGL** _Dest, std.ly* _Al) {
+    internal static unsafe D3DFaceGL** FaceCopyElements(D3DFaceGL** _First, D3DFaceGL** _Last, D3DFaceGL** _Dest, std.ly* _Al) {
         while (_First != _Last) {
             *(int*)_Dest = *(int*)_First;
             _First = (D3DFaceGL**)((nint)_First + 4);
@@ -325,18 +325,18 @@ internal unsafe partial class Module1 {
         }
         return _Dest;
     }
-    internal static unsafe uint ney(std.og* self) {
+    internal static unsafe uint VertexVectorMaxSize(std.og* self) {
         return 1073741823u;
     }
-    internal static unsafe void nez(std.og* self, Vertex** _First, Vertex** _Last) {
+    internal static unsafe void VertexVectorDestroy(std.og* self, Vertex** _First, Vertex** _Last) {
     }
-    internal static unsafe Vertex** nfe(std.oi* self, uint _Count) {
+    internal static unsafe Vertex** VertexAllocatorAllocate(std.oi* self, uint _Count) {
         return (Vertex**)@new(_Count * 4u);
     }
-    internal static unsafe void nfd(std.oi* self, Vertex** _Ptr, uint count) {
+    internal static unsafe void VertexAllocatorDeallocate(std.oi* self, Vertex** _Ptr, uint count) {
         delete((void*)_Ptr);
     }
-    internal static unsafe void nhb(Vertex** _Ptr, uint _Count, Vertex** _Val, std.oi* _Al) {
+    internal static unsafe void VertexUninitializedFill(Vertex** _Ptr, uint _Count, Vertex** _Val, std.oi* _Al) {
         for (; 0u < _Count; _Count = _Count - 1u) {
             *(int*)_Ptr = *(int*)_Val;
             _Ptr = (Vertex**)((nint)_Ptr + 4);

@@ -291,9 +291,9 @@ internal partial class Module1
 		uint num = 0u;
 		while (true)
 		{
-			if (num < mke((std.lx*)((byte*)builder + 8)))
+			if (num < FaceVectorSize((std.lx*)((byte*)builder + 8)))
 			{
-				FaceDraw(*mkf((std.lx*)((byte*)builder + 8), num));
+				FaceDraw(*FaceVectorAt((std.lx*)((byte*)builder + 8), num));
 				num++;
 				continue;
 			}
@@ -321,7 +321,7 @@ internal partial class Module1
 		*(EuclideanTransform**)((byte*)self + 28) = Frame;
 	}
 
-	internal unsafe static uint mke(std.lx* self)
+	internal unsafe static uint FaceVectorSize(std.lx* self)
 	{
 		// Element count of the pointer array: (end - begin) in bytes shifted right by 2, since
 		// each element is a 4-byte pointer. With begin at 0x1000 and end at 0x1010 this gives 4
@@ -329,46 +329,46 @@ internal partial class Module1
 		return (uint)(*(int*)((byte*)self + 12) - *(int*)((byte*)self + 8) >> 2);
 	}
 
-	internal unsafe static void mkh(std.ma* self)
+	internal unsafe static void FaceVectorValDestructor(std.ma* self)
 	{
-		mkx((std.mg*)self);
+		FaceContainerBaseDestructor((std.mg*)self);
 	}
 
-	internal unsafe static void mki(std.mc* self)
+	internal unsafe static void FaceIteratorDestructor(std.mc* self)
 	{
-		mkk((std.md*)self);
+		FaceConstIteratorDestructor((std.md*)self);
 	}
 
-	internal unsafe static void mkk(std.md* self)
+	internal unsafe static void FaceConstIteratorDestructor(std.md* self)
 	{
-		mkm((std.me*)self);
-	}
-
-	[SpecialName]
-	internal unsafe static std.me* mkl(std.me* self, std.me* other)
-	{
-		mkn((std.mf*)self, (std.mf*)other);
-		return self;
-	}
-
-	internal unsafe static void mkm(std.me* self)
-	{
-		mko((std.mf*)self);
+		FaceRanitDestructor((std.me*)self);
 	}
 
 	[SpecialName]
-	internal unsafe static std.mf* mkn(std.mf* self, std.mf* other)
+	internal unsafe static std.me* FaceRanitConstructor(std.me* self, std.me* other)
 	{
-		fvk((std._Iterator_base*)self, (std._Iterator_base*)other);
+		FaceIteratorBaseConstructor((std.mf*)self, (std.mf*)other);
 		return self;
 	}
 
-	internal unsafe static void mko(std.mf* self)
+	internal unsafe static void FaceRanitDestructor(std.me* self)
 	{
-		jmw((std._Iterator_base*)self);
+		FaceIteratorBaseDestructor((std.mf*)self);
 	}
 
-	internal unsafe static uint mkp(std.lx* self)
+	[SpecialName]
+	internal unsafe static std.mf* FaceIteratorBaseConstructor(std.mf* self, std.mf* other)
+	{
+		IteratorBaseConstructor((std._Iterator_base*)self, (std._Iterator_base*)other);
+		return self;
+	}
+
+	internal unsafe static void FaceIteratorBaseDestructor(std.mf* self)
+	{
+		IteratorOrphan((std._Iterator_base*)self);
+	}
+
+	internal unsafe static uint FaceVectorCapacity(std.lx* self)
 	{
 		uint result;
 		// Begin at offset 8 being zero is the marker for an unallocated array; the three pointers
@@ -392,7 +392,7 @@ internal partial class Module1
 	/// capacity.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool mks(std.lx* self, uint _Capacity)
+	internal unsafe static bool FaceVectorBuy(std.lx* self, uint _Capacity)
 	{
 		*(int*)((byte*)self + 8) = 0;
 		*(int*)((byte*)self + 12) = 0;
@@ -405,13 +405,13 @@ internal partial class Module1
 		else
 		{
 			// Requests beyond the maximum count go to FaceVectorTooLong instead of allocating.
-			if (mla(self) < _Capacity)
+			if (FaceVectorMaxSize(self) < _Capacity)
 			{
 				FaceVectorTooLong();
 			}
 			else
 			{
-				*(int*)((byte*)self + 8) = (int)mlg((std.ly*)((byte*)self + 4), _Capacity);
+				*(int*)((byte*)self + 8) = (int)FaceAllocatorAllocate((std.ly*)((byte*)self + 4), _Capacity);
 				*(int*)((byte*)self + 12) = *(int*)((byte*)self + 8);
 				*(int*)((byte*)self + 16) = *(int*)((byte*)self + 8) + (int)_Capacity * 4;
 			}
@@ -424,15 +424,15 @@ internal partial class Module1
 	/// Releases the storage. The elements are destroyed and the block freed only when begin is
 	/// non-null; the pointers are then always reset to zero, so calling this twice is harmless.
 	/// </summary>
-	internal unsafe static void mkt(std.lx* self)
+	internal unsafe static void FaceVectorTidy(std.lx* self)
 	{
 		if (*(int*)((byte*)self + 8) != 0)
 		{
-			fvo((std._Container_base_secure*)self);
-			mlb(self, *(D3DFaceGL***)((byte*)self + 8), *(D3DFaceGL***)((byte*)self + 12));
+			ContainerOrphanAll((std._Container_base_secure*)self);
+			FaceVectorDestroy(self, *(D3DFaceGL***)((byte*)self + 8), *(D3DFaceGL***)((byte*)self + 12));
 			// The freed length is the capacity ((reserved end - begin) >> 2), not the element
 			// count, because the whole reserved block was allocated at once.
-			mlf((std.ly*)((byte*)self + 4), *(D3DFaceGL***)((byte*)self + 8), (uint)(*(int*)((byte*)self + 16) - *(int*)((byte*)self + 8) >> 2));
+			FaceAllocatorDeallocate((std.ly*)((byte*)self + 4), *(D3DFaceGL***)((byte*)self + 8), (uint)(*(int*)((byte*)self + 16) - *(int*)((byte*)self + 8) >> 2));
 		}
 		*(int*)((byte*)self + 8) = 0;
 		*(int*)((byte*)self + 12) = 0;
@@ -443,74 +443,74 @@ internal partial class Module1
 	/// Fills _Count slots starting at _Ptr with *_Val and returns the position one past the last
 	/// slot written.
 	/// </summary>
-	internal unsafe static D3DFaceGL** mku(std.lx* self, D3DFaceGL** _Ptr, uint _Count, D3DFaceGL** _Val)
+	internal unsafe static D3DFaceGL** FaceVectorFill(std.lx* self, D3DFaceGL** _Ptr, uint _Count, D3DFaceGL** _Val)
 	{
 		checked
 		{
-			mlp(_Ptr, _Count, _Val, (std.ly*)((byte*)self + 4));
+			FaceUninitializedFill(_Ptr, _Count, _Val, (std.ly*)((byte*)self + 4));
 			return _Ptr + _Count;
 		}
 	}
 
-	internal unsafe static void mkx(std.mg* self)
+	internal unsafe static void FaceContainerBaseDestructor(std.mg* self)
 	{
-		fvj((std._Container_base_secure*)self);
+		ContainerBaseDestructor((std._Container_base_secure*)self);
 	}
 
-	internal unsafe static std.ly* mky(std.ly* self)
+	internal unsafe static std.ly* FaceAllocatorConstructor(std.ly* self)
 	{
 		return self;
 	}
 
 	[SpecialName]
-	internal unsafe static std.ly* mky(std.ly* self, std.ly* other)
+	internal unsafe static std.ly* FaceAllocatorConstructor(std.ly* self, std.ly* other)
 	{
 		return self;
 	}
 
-	internal unsafe static uint mla(std.lx* self)
+	internal unsafe static uint FaceVectorMaxSize(std.lx* self)
 	{
-		return mlk((std.ly*)((byte*)self + 4));
+		return FaceAllocatorMaxSize((std.ly*)((byte*)self + 4));
 	}
 
-	internal unsafe static void mlb(std.lx* self, D3DFaceGL** _First, D3DFaceGL** _Last)
+	internal unsafe static void FaceVectorDestroy(std.lx* self, D3DFaceGL** _First, D3DFaceGL** _Last)
 	{
-		mlq(_First, _Last, (std.ly*)((byte*)self + 4));
+		FaceDestroyRange(_First, _Last, (std.ly*)((byte*)self + 4));
 	}
 
-	internal unsafe static std.mg* mle(std.mg* self, std.ly* other)
+	internal unsafe static std.mg* FaceContainerBaseConstructor(std.mg* self, std.ly* other)
 	{
-		fvi((std._Container_base_secure*)self);
+		ContainerBaseConstructor((std._Container_base_secure*)self);
 		return self;
 	}
 
-	internal unsafe static void mlf(std.ly* self, D3DFaceGL** _Ptr, uint count)
+	internal unsafe static void FaceAllocatorDeallocate(std.ly* self, D3DFaceGL** _Ptr, uint count)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal unsafe static D3DFaceGL** mlg(std.ly* self, uint _Count)
+	internal unsafe static D3DFaceGL** FaceAllocatorAllocate(std.ly* self, uint _Count)
 	{
-		D3DFaceGL** result = mlu(_Count, 0);
+		D3DFaceGL** result = FaceAllocate(_Count, 0);
 		return result;
 	}
 
-	internal unsafe static std.mc* mlh(std.mc* self, D3DFaceGL** _Ptr, std._Container_base_secure* _Pvector)
+	internal unsafe static std.mc* FaceIteratorConstructor(std.mc* self, D3DFaceGL** _Ptr, std._Container_base_secure* _Pvector)
 	{
-		mkj((std.md*)self, _Ptr, _Pvector);
+		FaceConstIteratorConstructor((std.md*)self, _Ptr, _Pvector);
 		return self;
 	}
 
-	internal unsafe static int mlj(std.md* self, std.md* _Right)
+	internal unsafe static int FaceConstIteratorDistance(std.md* self, std.md* _Right)
 	{
-		mlm(self, _Right);
+		FaceConstIteratorCheckCompatible(self, _Right);
 		return *(int*)((byte*)self + 8) - *(int*)((byte*)_Right + 8) >> 2;
 	}
 
 	[SpecialName]
-	internal unsafe static std.mc* mlh(std.mc* self, std.mc* other)
+	internal unsafe static std.mc* FaceIteratorConstructor(std.mc* self, std.mc* other)
 	{
-		mkj((std.md*)self, (std.md*)other);
+		FaceConstIteratorConstructor((std.md*)self, (std.md*)other);
 		return self;
 	}
 
@@ -518,31 +518,31 @@ internal partial class Module1
 	/// Maximum element count for 4-byte pointers: 1073741823 is uint.MaxValue / 4, so count * 4
 	/// cannot overflow a 32-bit size. The result is never below 1.
 	/// </summary>
-	internal unsafe static uint mlk(std.ly* self)
+	internal unsafe static uint FaceAllocatorMaxSize(std.ly* self)
 	{
 		uint num = checked((uint)1073741823L);
 		return ((1u >= num) ? 1u : num);
 	}
 
-	internal unsafe static std.mc* mll(std.mc* self, int _Off)
+	internal unsafe static std.mc* FaceIteratorAdvance(std.mc* self, int _Off)
 	{
-		mln((std.md*)self, _Off);
+		FaceConstIteratorAdvance((std.md*)self, _Off);
 		return self;
 	}
 
-	internal unsafe static std.me* mkl(std.me* self)
+	internal unsafe static std.me* FaceRanitConstructor(std.me* self)
 	{
-		mkn((std.mf*)self);
+		FaceIteratorBaseConstructor((std.mf*)self);
 		return self;
 	}
 
-	internal unsafe static std.mf* mkn(std.mf* self)
+	internal unsafe static std.mf* FaceIteratorBaseConstructor(std.mf* self)
 	{
-		fvk((std._Iterator_base*)self);
+		IteratorBaseConstructor((std._Iterator_base*)self);
 		return self;
 	}
 
-	internal unsafe static TNT.fw* vai(TNT.fw* self, int N, double* v)
+	internal unsafe static TNT.fw* VectorConstructorFromArray(TNT.fw* self, int N, double* v)
 	{
 		*(int*)self = 0;
 		*(int*)((byte*)self + 4) = 0;
@@ -552,60 +552,60 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static D3DFaceGL** mlr(std.lx* self, D3DFaceGL** _First, D3DFaceGL** _Last, D3DFaceGL** _Ptr)
+	internal unsafe static D3DFaceGL** FaceVectorCopy(std.lx* self, D3DFaceGL** _First, D3DFaceGL** _Last, D3DFaceGL** _Ptr)
 	{
 		checked
 		{
-			D3DFaceGL** result = mlx(_First, _Last, _Ptr, (std.ly*)((byte*)self + 4));
+			D3DFaceGL** result = FaceUninitializedCopy(_First, _Last, _Ptr, (std.ly*)((byte*)self + 4));
 			return result;
 		}
 	}
 
-	internal unsafe static std._Scalar_ptr_iterator_tag mlv(D3DFaceGL*** first, D3DFaceGL*** last)
+	internal unsafe static std._Scalar_ptr_iterator_tag FacePointerCategory(D3DFaceGL*** first, D3DFaceGL*** last)
 	{
 		return default(std._Scalar_ptr_iterator_tag);
 	}
 
-	internal unsafe static void mlw(D3DFaceGL** _First, uint _Count, D3DFaceGL** _Val, std.ly* allocator, std._Scalar_ptr_iterator_tag iteratorTag, std._Range_checked_iterator_tag checkedTag)
+	internal unsafe static void FaceUninitializedFill(D3DFaceGL** _First, uint _Count, D3DFaceGL** _Val, std.ly* allocator, std._Scalar_ptr_iterator_tag iteratorTag, std._Range_checked_iterator_tag checkedTag)
 	{
-		mme(_First, _Count, _Val);
+		FaceFill(_First, _Count, _Val);
 	}
 
-	internal unsafe static void mlq(D3DFaceGL** _First, D3DFaceGL** _Last, std.ly* _Al, std._Scalar_ptr_iterator_tag iteratorTag)
+	internal unsafe static void FaceDestroyRange(D3DFaceGL** _First, D3DFaceGL** _Last, std.ly* _Al, std._Scalar_ptr_iterator_tag iteratorTag)
 	{
 	}
 
-	internal unsafe static D3DFaceGL** mly(D3DFaceGL*** _It)
+	internal unsafe static D3DFaceGL** FaceCheckedBase(D3DFaceGL*** _It)
 	{
-		D3DFaceGL** result = mly(_It, default(std._Unchanged_checked_iterator_base_type_tag));
+		D3DFaceGL** result = FaceCheckedBase(_It, default(std._Unchanged_checked_iterator_base_type_tag));
 		return result;
 	}
 
-	internal unsafe static std.random_access_iterator_tag* mma(std.random_access_iterator_tag* result, D3DFaceGL*** first, D3DFaceGL*** last)
+	internal unsafe static std.random_access_iterator_tag* FaceRandomIterator(std.random_access_iterator_tag* result, D3DFaceGL*** first, D3DFaceGL*** last)
 	{
 		return result;
 	}
 
-	internal unsafe static std._Undefined_move_tag mmb(D3DFaceGL*** iterator)
+	internal unsafe static std._Undefined_move_tag FaceMoveCategory(D3DFaceGL*** iterator)
 	{
 		return default(std._Undefined_move_tag);
 	}
 
-	internal unsafe static D3DFaceGL** mmf(D3DFaceGL** _First, D3DFaceGL** _Last, D3DFaceGL** _Dest, std.ly* _Al, std._Undefined_move_tag moveTag, std._Range_checked_iterator_tag checkedTag)
+	internal unsafe static D3DFaceGL** FaceUninitializedCopy(D3DFaceGL** _First, D3DFaceGL** _Last, D3DFaceGL** _Dest, std.ly* _Al, std._Undefined_move_tag moveTag, std._Range_checked_iterator_tag checkedTag)
 	{
 		checked
 		{
-			D3DFaceGL** result = mmk(_First, _Last, _Dest, _Al);
+			D3DFaceGL** result = FaceCopyElements(_First, _Last, _Dest, _Al);
 			return result;
 		}
 	}
 
-	internal unsafe static D3DFaceGL** mly(D3DFaceGL*** _It, std._Unchanged_checked_iterator_base_type_tag baseTypeTag)
+	internal unsafe static D3DFaceGL** FaceCheckedBase(D3DFaceGL*** _It, std._Unchanged_checked_iterator_base_type_tag baseTypeTag)
 	{
 		return *_It;
 	}
 
-	internal unsafe static std.random_access_iterator_tag* mmi(std.random_access_iterator_tag* result, D3DFaceGL*** iterator)
+	internal unsafe static std.random_access_iterator_tag* FaceIteratorCategory(std.random_access_iterator_tag* result, D3DFaceGL*** iterator)
 	{
 		return result;
 	}
@@ -613,7 +613,7 @@ internal partial class Module1
 	/// <summary>
 	/// Writes *_Val into each of _Count consecutive slots; a zero count writes nothing.
 	/// </summary>
-	internal unsafe static void mmj(D3DFaceGL** _First, uint _Count, D3DFaceGL** _Val, std._Range_checked_iterator_tag checkedTag)
+	internal unsafe static void FaceFill(D3DFaceGL** _First, uint _Count, D3DFaceGL** _Val, std._Range_checked_iterator_tag checkedTag)
 	{
 		while (_Count > 0)
 		{
@@ -1036,7 +1036,7 @@ internal partial class Module1
 		return (uint)(*(int*)((byte*)self + 12) - *(int*)((byte*)self + 8) >> 2);
 	}
 
-	internal unsafe static uint nby(std.og* self)
+	internal unsafe static uint VertexVectorSize(std.og* self)
 	{
 		return (uint)(*(int*)((byte*)self + 12) - *(int*)((byte*)self + 8) >> 2);
 	}
@@ -1046,19 +1046,19 @@ internal partial class Module1
 		ncj((std.op*)self);
 	}
 
-	internal unsafe static void ncf(std.ok* self)
+	internal unsafe static void VertexVectorValDestructor(std.ok* self)
 	{
-		nds((std.ov*)self);
+		VertexContainerBaseDestructor((std.ov*)self);
 	}
 
-	internal unsafe static void ncg(std.ol* self)
+	internal unsafe static void VertexIteratorDestructor(std.ol* self)
 	{
-		nci((std.oo*)self);
+		VertexConstIteratorDestructor((std.oo*)self);
 	}
 
-	internal unsafe static void nci(std.oo* self)
+	internal unsafe static void VertexConstIteratorDestructor(std.oo* self)
 	{
-		ncl((std.oq*)self);
+		VertexRanitDestructor((std.oq*)self);
 	}
 
 	internal unsafe static void ncj(std.op* self)
@@ -1067,32 +1067,32 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static std.oq* nck(std.oq* self, std.oq* other)
+	internal unsafe static std.oq* VertexRanitConstructor(std.oq* self, std.oq* other)
 	{
-		ncn((std.ot*)self, (std.ot*)other);
+		VertexIteratorBaseConstructor((std.ot*)self, (std.ot*)other);
 		return self;
 	}
 
-	internal unsafe static void ncl(std.oq* self)
+	internal unsafe static void VertexRanitDestructor(std.oq* self)
 	{
-		nco((std.ot*)self);
+		VertexIteratorBaseDestructor((std.ot*)self);
 	}
 
 	internal unsafe static void ncm(std.os* self)
 	{
-		jmw((std._Iterator_base*)self);
+		IteratorOrphan((std._Iterator_base*)self);
 	}
 
 	[SpecialName]
-	internal unsafe static std.ot* ncn(std.ot* self, std.ot* other)
+	internal unsafe static std.ot* VertexIteratorBaseConstructor(std.ot* self, std.ot* other)
 	{
-		fvk((std._Iterator_base*)self, (std._Iterator_base*)other);
+		IteratorBaseConstructor((std._Iterator_base*)self, (std._Iterator_base*)other);
 		return self;
 	}
 
-	internal unsafe static void nco(std.ot* self)
+	internal unsafe static void VertexIteratorBaseDestructor(std.ot* self)
 	{
-		jmw((std._Iterator_base*)self);
+		IteratorOrphan((std._Iterator_base*)self);
 	}
 
 	internal unsafe static std.cf* StringAppend(std.cf* self, uint _Count, sbyte _Ch)
@@ -1210,7 +1210,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static uint ndk(std.og* self)
+	internal unsafe static uint VertexVectorCapacity(std.og* self)
 	{
 		uint result;
 		if (*(int*)((byte*)self + 8) == 0)
@@ -1225,7 +1225,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ndn(std.og* self, uint _Capacity)
+	internal unsafe static bool VertexVectorBuy(std.og* self, uint _Capacity)
 	{
 		*(int*)((byte*)self + 8) = 0;
 		*(int*)((byte*)self + 12) = 0;
@@ -1237,13 +1237,13 @@ internal partial class Module1
 		}
 		else
 		{
-			if (ney(self) < _Capacity)
+			if (VertexVectorMaxSize(self) < _Capacity)
 			{
 				VertexVectorTooLong();
 			}
 			else
 			{
-				*(int*)((byte*)self + 8) = (int)nfe((std.oi*)((byte*)self + 4), _Capacity);
+				*(int*)((byte*)self + 8) = (int)VertexAllocatorAllocate((std.oi*)((byte*)self + 4), _Capacity);
 				*(int*)((byte*)self + 12) = *(int*)((byte*)self + 8);
 				*(int*)((byte*)self + 16) = *(int*)((byte*)self + 8) + (int)_Capacity * 4;
 			}
@@ -1252,40 +1252,40 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void ndo(std.og* self)
+	internal unsafe static void VertexVectorTidy(std.og* self)
 	{
 		if (*(int*)((byte*)self + 8) != 0)
 		{
-			fvo((std._Container_base_secure*)self);
-			nez(self, *(Vertex***)((byte*)self + 8), *(Vertex***)((byte*)self + 12));
-			nfd((std.oi*)((byte*)self + 4), *(Vertex***)((byte*)self + 8), (uint)(*(int*)((byte*)self + 16) - *(int*)((byte*)self + 8) >> 2));
+			ContainerOrphanAll((std._Container_base_secure*)self);
+			VertexVectorDestroy(self, *(Vertex***)((byte*)self + 8), *(Vertex***)((byte*)self + 12));
+			VertexAllocatorDeallocate((std.oi*)((byte*)self + 4), *(Vertex***)((byte*)self + 8), (uint)(*(int*)((byte*)self + 16) - *(int*)((byte*)self + 8) >> 2));
 		}
 		*(int*)((byte*)self + 8) = 0;
 		*(int*)((byte*)self + 12) = 0;
 		*(int*)((byte*)self + 16) = 0;
 	}
 
-	internal unsafe static Vertex** ndp(std.og* self, Vertex** _Ptr, uint _Count, Vertex** _Val)
+	internal unsafe static Vertex** VertexVectorFill(std.og* self, Vertex** _Ptr, uint _Count, Vertex** _Val)
 	{
 		checked
 		{
-			nhb(_Ptr, _Count, _Val, (std.oi*)((byte*)self + 4));
+			VertexUninitializedFill(_Ptr, _Count, _Val, (std.oi*)((byte*)self + 4));
 			return _Ptr + _Count;
 		}
 	}
 
-	internal unsafe static void nds(std.ov* self)
+	internal unsafe static void VertexContainerBaseDestructor(std.ov* self)
 	{
-		fvj((std._Container_base_secure*)self);
+		ContainerBaseDestructor((std._Container_base_secure*)self);
 	}
 
-	internal unsafe static std.oi* ndt(std.oi* self)
+	internal unsafe static std.oi* VertexAllocatorConstructor(std.oi* self)
 	{
 		return self;
 	}
 
 	[SpecialName]
-	internal unsafe static std.oi* ndt(std.oi* self, std.oi* other)
+	internal unsafe static std.oi* VertexAllocatorConstructor(std.oi* self, std.oi* other)
 	{
 		return self;
 	}

@@ -200,7 +200,7 @@ internal partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal static unsafe bool IteratorLess(std.oo* a, std.oo* _Right)
   {
-    ngo(a, _Right);
+    VertexConstIteratorCheckCompatible(a, _Right);
     // Positions at offset 8 are compared as unsigned values.
     return (uint)(*(int*)((byte*)a + 8)) < (uint)(*(int*)((byte*)_Right + 8));
   }
@@ -208,7 +208,7 @@ internal partial class Module1
   [return: MarshalAs(UnmanagedType.U1)]
   internal static unsafe bool IteratorEqual(std.oo* a, std.oo* _Right)
   {
-    ngo(a, _Right);
+    VertexConstIteratorCheckCompatible(a, _Right);
     return *(int*)((byte*)a + 8) == *(int*)((byte*)_Right + 8);
   }
 

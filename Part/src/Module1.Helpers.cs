@@ -458,7 +458,7 @@ internal unsafe partial class Module1 {
             free((void*)(*(int*)((nint)self + 4)));
         }
     }
-    internal static unsafe void qcs(char* message, char* file, uint line) {
+    internal static unsafe void WideAssert(char* message, char* file, uint line) {
         _wassert(message, file, line);
     }
     internal static unsafe std._Mutex* pzy(std._Mutex* self) {
@@ -497,20 +497,20 @@ internal unsafe partial class Module1 {
         }
         return result;
     }
-    internal static unsafe void pyk(f.LanguageSupport* a) {
+    internal static unsafe void LanguageSupportInitializeCore(f.LanguageSupport* a) {
         DoDllLanguageSupportValidation();
         _initatexit_app_domain();
         RegisterDomainUnload(a);
         doo = 1;
     }
-    internal static unsafe void pze(object value) {
+    internal static unsafe void SetLockHandle(object value) {
         dpl = (void*)GCHandle.ToIntPtr(GCHandle.Alloc(value));
     }
-    internal static object pzf() {
+    internal static object GetLockObject() {
         ValueType handle = GetLockHandle();
         return handle == null ? null : ((GCHandle)handle).Target;
     }
-    internal static unsafe void pzg() {
+    internal static unsafe void FreeLockHandle() {
         ((GCHandle)GetLockHandle()).Free();
         dpl = null;
     }

@@ -707,7 +707,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static lconv* mos(std._Locinfo* self)
+	internal unsafe static lconv* LocinfoLconv(std._Locinfo* self)
 	{
 		return localeconv();
 	}
@@ -765,7 +765,7 @@ internal partial class Module1
 		rio(self);
 	}
 
-	internal unsafe static void* moy(uint _Size, std._DebugHeapTag_t* _Tag, sbyte* _File, int _Line)
+	internal unsafe static void* DebugNew(uint _Size, std._DebugHeapTag_t* _Tag, sbyte* _File, int _Line)
 	{
 		return @new(_Size, _Tag, _File, _Line);
 	}

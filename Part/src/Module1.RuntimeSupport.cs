@@ -454,10 +454,10 @@ internal partial class Module1
   {
     try
     {
-      // The message is stored before pyk runs so the failure report can show it. Cleanup runs the
+      // The message is stored before LanguageSupportInitializeCore runs so the failure report can show it. Cleanup runs the
       // exit callback before the report is raised.
       GcRootSetString((sa*)a, "The C++ module failed to load.\n");
-      pyk(a);
+      LanguageSupportInitializeCore(a);
     }
     catch (Exception exception)
     {
@@ -569,14 +569,14 @@ internal partial class Module1
   internal static unsafe void SetLockObject(object value)
   {
     dpl = null;
-    pze(value);
+    SetLockHandle(value);
   }
 
   [DebuggerStepThrough]
   [return: MarshalAs(UnmanagedType.U1)]
   internal static bool IsLockInitialized()
   {
-    return pzf() != null;
+    return GetLockObject() != null;
   }
 
   [DebuggerStepThrough]
@@ -607,24 +607,24 @@ internal partial class Module1
     // decremented either way.
     Debug.Assert(b != 0, "Reference count must be greater than zero");
     dpm = dpm - 1;
-    // Dropping the last reference calls pzg while the lock still exists.
+    // Dropping the last reference calls FreeLockHandle while the lock still exists.
     if (dpm == 0)
     {
       Debug.Assert(IsLockInitialized(), "Lock must be initialized");
-      pzg();
+      FreeLockHandle();
     }
   }
 
   [DebuggerStepThrough]
   internal static void EnterLock()
   {
-    Monitor.Enter(pzf());
+    Monitor.Enter(GetLockObject());
   }
 
   [DebuggerStepThrough]
   internal static void ExitLock()
   {
-    Monitor.Exit(pzf());
+    Monitor.Exit(GetLockObject());
   }
 
   [DebuggerStepThrough]
@@ -1096,7 +1096,7 @@ internal partial class Module1
 
   internal static unsafe void AssertWide(ushort* message, ushort* @file, uint line)
   {
-    qcs((char*)message, (char*)@file, line);
+    WideAssert((char*)message, (char*)@file, line);
   }
 
   internal static void InitYes9()

@@ -1,33 +1,33 @@
 internal partial class Module1 {
-    internal static void hja() {
+    internal static void InitNoAccess14() {
         bfw = vc_attributes.AccessType.NoAccess;
     }
-    internal static void hjb() {
+    internal static void InitRead14() {
         bgo = vc_attributes.AccessType.Read;
     }
-    internal static void hjc() {
+    internal static void InitWrite14() {
         bfn = vc_attributes.AccessType.Write;
     }
-    internal static void hjd() {
+    internal static void InitReadWrite14() {
         bfy = vc_attributes.AccessType.ReadWrite;
     }
-    internal static void hkd() {
+    internal static void InitInfinity3() {
         bfm = double.PositiveInfinity;
     }
-    internal static void hke() {
+    internal static void InitInfinityCopy3() {
         bfu = bfm;
     }
-    internal static void hkf() {
+    internal static void InitDefaultSize2() {
         bgb = 32;
     }
-    internal static unsafe void hko() {
+    internal static unsafe void ResetFlagThree2() {
         apk = 0;
     }
-    internal static unsafe void hkp() {
+    internal static unsafe void ResetFlagFour2() {
         aka = 0;
     }
-    internal static void hsz() {
-        bfq = 0;
+    internal static void InitShowFaceNumbers() {
+        showFaceNumbers = 0;
     }
     internal static unsafe int hta(D3DFaceGL* self, int vertex, int normal) {
         return 0;
@@ -77,7 +77,7 @@ internal partial class Module1 {
         return (uint)(*(int*)((nint)self + 44));
     }
     internal static void FaceSetShowNumbers(int showNumber) {
-        bfq = showNumber;
+        showFaceNumbers = showNumber;
     }
     internal static unsafe void VectorDestructor(TNT.fw* self) {
         VectorDestroy(self);
@@ -150,40 +150,40 @@ internal partial class Module1 {
             *(int*)((nint)self + 4) = 0;
         }
     }
-    internal static void hui() {
+    internal static void InitYes15() {
         bjh = vc_attributes.YesNoMaybe.Yes;
     }
-    internal static void huj() {
+    internal static void InitNo14() {
         bjt = vc_attributes.YesNoMaybe.No;
     }
-    internal static void huk() {
+    internal static void InitMaybe14() {
         bjq = vc_attributes.YesNoMaybe.Maybe;
     }
-    internal static void hul() {
+    internal static void InitNoAccess15() {
         bjd = vc_attributes.AccessType.NoAccess;
     }
-    internal static void hum() {
+    internal static void InitRead15() {
         bjs = vc_attributes.AccessType.Read;
     }
-    internal static void hun() {
+    internal static void InitWrite15() {
         biv = vc_attributes.AccessType.Write;
     }
-    internal static void huo() {
+    internal static void InitReadWrite15() {
         bjf = vc_attributes.AccessType.ReadWrite;
     }
-    internal static void hvo() {
+    internal static void InitInfinity4() {
         bir = double.PositiveInfinity;
     }
-    internal static void hvp() {
+    internal static void InitInfinityCopy4() {
         bja = bir;
     }
-    internal static void hvq() {
+    internal static void InitDefaultSize3() {
         bji = 32;
     }
-    internal static unsafe void hvz() {
+    internal static unsafe void ResetFlagThree3() {
         apk = 0;
     }
-    internal static unsafe void hwa() {
+    internal static unsafe void ResetFlagFour3() {
         aka = 0;
     }
     internal static unsafe void iem(D3DGL* self, void* p) {
@@ -191,81 +191,81 @@ internal partial class Module1 {
     internal static unsafe void* ien(D3DGL* self) {
         return null;
     }
-    internal static void iey() {
+    internal static void InitYes16() {
         bnt = vc_attributes.YesNoMaybe.Yes;
     }
-    internal static void iez() {
+    internal static void InitNo15() {
         boe = vc_attributes.YesNoMaybe.No;
     }
-    internal static void ifa() {
+    internal static void InitMaybe15() {
         bob = vc_attributes.YesNoMaybe.Maybe;
     }
-    internal static void ifb() {
+    internal static void InitNoAccess16() {
         bnp = vc_attributes.AccessType.NoAccess;
     }
-    internal static void ifc() {
+    internal static void InitRead16() {
         bod = vc_attributes.AccessType.Read;
     }
-    internal static void ifd() {
+    internal static void InitWrite16() {
         bnl = vc_attributes.AccessType.Write;
     }
-    internal static void ife() {
+    internal static void InitReadWrite16() {
         bnr = vc_attributes.AccessType.ReadWrite;
     }
-    internal static void ige() {
+    internal static void InitInfinity5() {
         bnk = double.PositiveInfinity;
     }
-    internal static void igf() {
+    internal static void InitInfinityCopy5() {
         bnn = bnk;
     }
-    internal static void igg() {
+    internal static void InitDefaultSize4() {
         bnu = 32;
     }
-    internal static unsafe void igp() {
+    internal static unsafe void ResetFlagThree4() {
         apk = 0;
     }
-    internal static unsafe void igq() {
+    internal static unsafe void ResetFlagFour4() {
         aka = 0;
     }
-    internal static void ioy() {
+    internal static void InitLanguageId() {
         nLangID = 0;
     }
     internal static void DIBError(int ErrNo) {
     }
-    internal static void ipb() {
+    internal static void InitYes17() {
         bqd = vc_attributes.YesNoMaybe.Yes;
     }
-    internal static void ipc() {
+    internal static void InitNo16() {
         bqn = vc_attributes.YesNoMaybe.No;
     }
-    internal static void ipd() {
+    internal static void InitMaybe16() {
         bql = vc_attributes.YesNoMaybe.Maybe;
     }
-    internal static void ipe() {
+    internal static void InitNoAccess17() {
         bpz = vc_attributes.AccessType.NoAccess;
     }
-    internal static void ipf() {
+    internal static void InitRead17() {
         bqm = vc_attributes.AccessType.Read;
     }
-    internal static void ipg() {
+    internal static void InitWrite17() {
         bpw = vc_attributes.AccessType.Write;
     }
-    internal static void iph() {
+    internal static void InitReadWrite17() {
         bqb = vc_attributes.AccessType.ReadWrite;
     }
-    internal static void iqh() {
+    internal static void InitInfinity6() {
         bpv = double.PositiveInfinity;
     }
-    internal static void iqi() {
+    internal static void InitInfinityCopy6() {
         bpy = bpv;
     }
-    internal static void iqj() {
+    internal static void InitDefaultSize5() {
         bqe = 32;
     }
-    internal static unsafe void iqs() {
+    internal static unsafe void ResetFlagThree5() {
         apk = 0;
     }
-    internal static unsafe void iqt() {
+    internal static unsafe void ResetFlagFour5() {
         aka = 0;
     }
     /// <summary>
@@ -319,31 +319,31 @@ internal partial class Module1 {
     internal static int getA() {
         return 0;
     }
-    internal static void iza() {
+    internal static void InitYes18() {
         btm = vc_attributes.YesNoMaybe.Yes;
     }
-    internal static void izb() {
+    internal static void InitNo17() {
         bue = vc_attributes.YesNoMaybe.No;
     }
-    internal static void izc() {
+    internal static void InitMaybe17() {
         btx = vc_attributes.YesNoMaybe.Maybe;
     }
-    internal static void izd() {
+    internal static void InitNoAccess18() {
         bti = vc_attributes.AccessType.NoAccess;
     }
-    internal static void ize() {
+    internal static void InitRead18() {
         buc = vc_attributes.AccessType.Read;
     }
-    internal static void izf() {
+    internal static void InitWrite18() {
         btb = vc_attributes.AccessType.Write;
     }
-    internal static void izg() {
+    internal static void InitReadWrite18() {
         btk = vc_attributes.AccessType.ReadWrite;
     }
-    internal static void jag() {
+    internal static void InitInfinity7() {
         bta = double.PositiveInfinity;
     }
-    internal static void jah() {
+    internal static void InitInfinityCopy7() {
         btf = bta;
     }
     internal static unsafe std.dk* ComplexConstructor(std.dk* self, double* _Realval, double* _Imagval) {
@@ -370,7 +370,7 @@ internal partial class Module1 {
         ComplexMultiply((std.dc*)self, _Right);
         return self;
     }
-    internal static void jan() {
+    internal static void InitDefaultSize6() {
         bto = 32;
     }
     internal static unsafe std.dc* ComplexBaseConstructor(std.dc* self, double* _Realval, double* _Imagval) {
@@ -399,10 +399,10 @@ internal partial class Module1 {
         *(double*)((nint)self + 8) = *(double*)self * rightImag + *(double*)((nint)self + 8) * rightReal;
         *(double*)self = newReal;
     }
-    internal static unsafe void jba() {
+    internal static unsafe void ResetFlagThree6() {
         apk = 0;
     }
-    internal static unsafe void jbb() {
+    internal static unsafe void ResetFlagFour6() {
         aka = 0;
     }
     internal static unsafe void TransformSetTranslation(EuclideanTransform* self, TNT.fw* x) {
@@ -564,25 +564,25 @@ internal partial class Module1 {
     internal static unsafe int VectorDim(TNT.ik* self) {
         return *(int*)((nint)self + 8);
     }
-    internal static void jmo() {
+    internal static void InitYes19() {
         bxp = vc_attributes.YesNoMaybe.Yes;
     }
-    internal static void jmp() {
+    internal static void InitNo18() {
         byc = vc_attributes.YesNoMaybe.No;
     }
-    internal static void jmq() {
+    internal static void InitMaybe18() {
         bxy = vc_attributes.YesNoMaybe.Maybe;
     }
-    internal static void jmr() {
+    internal static void InitNoAccess19() {
         bxl = vc_attributes.AccessType.NoAccess;
     }
-    internal static void jms() {
+    internal static void InitRead19() {
         bya = vc_attributes.AccessType.Read;
     }
-    internal static void jmt() {
+    internal static void InitWrite19() {
         bxg = vc_attributes.AccessType.Write;
     }
-    internal static void jmu() {
+    internal static void InitReadWrite19() {
         bxn = vc_attributes.AccessType.ReadWrite;
     }
     /// <summary>
@@ -610,19 +610,19 @@ internal partial class Module1 {
         }
         return hasContainer != 0;
     }
-    internal static void jnx() {
+    internal static void InitInfinity8() {
         bxe = double.PositiveInfinity;
     }
-    internal static void jny() {
+    internal static void InitInfinityCopy8() {
         bxk = bxe;
     }
-    internal static void jnz() {
+    internal static void InitDefaultSize7() {
         bxr = 32;
     }
-    internal static unsafe void joi() {
+    internal static unsafe void ResetFlagThree7() {
         apk = 0;
     }
-    internal static unsafe void joj() {
+    internal static unsafe void ResetFlagFour7() {
         aka = 0;
     }
     internal static unsafe void VisibleObjectIteratorDestructor(std.jq* self) {
@@ -913,80 +913,80 @@ internal partial class Module1 {
             _First = (VisibleObject***)((nint)_First + 4);
         }
     }
-    internal static void kac() {
+    internal static void InitYes20() {
         caa = vc_attributes.YesNoMaybe.Yes;
     }
-    internal static void kad() {
+    internal static void InitNo19() {
         cak = vc_attributes.YesNoMaybe.No;
     }
-    internal static void kae() {
+    internal static void InitMaybe19() {
         cai = vc_attributes.YesNoMaybe.Maybe;
     }
-    internal static void kaf() {
+    internal static void InitNoAccess20() {
         bzw = vc_attributes.AccessType.NoAccess;
     }
-    internal static void kag() {
+    internal static void InitRead20() {
         caj = vc_attributes.AccessType.Read;
     }
     /// <summary>
     /// Stores the three face indices as consecutive addresses 12 bytes apart, starting at the
     /// element `p` points to. The caller must supply at least three adjacent entries.
     /// </summary>
-    internal static void kah() {
+    internal static void InitWrite20() {
         bzs = vc_attributes.AccessType.Write;
     }
-    internal static void kai() {
+    internal static void InitReadWrite20() {
         bzy = vc_attributes.AccessType.ReadWrite;
     }
-    internal static void kbi() {
+    internal static void InitInfinity9() {
         bzr = double.PositiveInfinity;
     }
-    internal static void kbj() {
+    internal static void InitInfinityCopy9() {
         bzu = bzr;
     }
-    internal static void kbk() {
+    internal static void InitDefaultSize8() {
         cab = 32;
     }
-    internal static unsafe void kbt() {
+    internal static unsafe void ResetFlagThree8() {
         apk = 0;
     }
-    internal static unsafe void kbu() {
+    internal static unsafe void ResetFlagFour8() {
         aka = 0;
     }
-    internal static void kkb() {
+    internal static void InitYes21() {
         ccm = vc_attributes.YesNoMaybe.Yes;
     }
-    internal static void kkc() {
+    internal static void InitNo20() {
         ccw = vc_attributes.YesNoMaybe.No;
     }
-    internal static void kkd() {
+    internal static void InitMaybe20() {
         ccu = vc_attributes.YesNoMaybe.Maybe;
     }
-    internal static void kke() {
+    internal static void InitNoAccess21() {
         cci = vc_attributes.AccessType.NoAccess;
     }
-    internal static void kkf() {
+    internal static void InitRead21() {
         ccv = vc_attributes.AccessType.Read;
     }
-    internal static void kkg() {
+    internal static void InitWrite21() {
         cce = vc_attributes.AccessType.Write;
     }
-    internal static void kkh() {
+    internal static void InitReadWrite21() {
         cck = vc_attributes.AccessType.ReadWrite;
     }
-    internal static void klh() {
+    internal static void InitInfinity10() {
         ccb = double.PositiveInfinity;
     }
-    internal static void kli() {
+    internal static void InitInfinityCopy10() {
         ccg = ccb;
     }
-    internal static void klj() {
+    internal static void InitDefaultSize9() {
         ccn = 32;
     }
-    internal static unsafe void kls() {
+    internal static unsafe void ResetFlagThree9() {
         apk = 0;
     }
-    internal static unsafe void klt() {
+    internal static unsafe void ResetFlagFour9() {
         aka = 0;
     }
 }

@@ -136,7 +136,7 @@ internal unsafe partial class Module1 {
     /// </summary>
     internal static unsafe void FaceDraw(D3DFaceGL* self) {
         glBegin(4u);
-        if (bfq != 0) {
+        if (showFaceNumbers != 0) {
             glColor3d(*(int*)((nint)self + 32) / 127d, *(int*)((nint)self + 36) / 127d, *(int*)((nint)self + 40) / 127d);
         } else {
             TNT.fw* colour = (TNT.fw*)((nint)self + 20);

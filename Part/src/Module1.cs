@@ -879,7 +879,7 @@ internal unsafe partial class Module1
 	internal static _s__RTTIClassHierarchyDescriptor bfp;
 
 	[FixedAddressValueType]
-	internal static int bfq;
+	internal static int showFaceNumbers;
 
 	[FixedAddressValueType]
 	internal static _s__RTTIBaseClassDescriptor2 bfs;
